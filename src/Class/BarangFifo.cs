@@ -1,0 +1,77 @@
+using Dapper;
+using MySqlConnector;
+using SoftwareApotek.Migration2025.Models;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+
+namespace SoftwareApotek.Class
+{
+    public class barang_fifo
+    {
+        public long id { get; set; }
+        public DateTime tgl { get; set; }
+        public string noref { get; set; }
+        public string kode_barang { get; set; }
+        public decimal harga_beli { get; set; }
+        public double qty_masuk { get; set; }
+        public double qty_keluar { get; set; }
+        public double sisa { get; set; }
+    }
+    public class BarangFifo
+    {
+        public async Task<bool> Insert(List<barang_fifo> brg, MySqlConnection con, MySqlTransaction tran)
+        {
+            var sql = "insert into barang_fifo set tgl=@tgl, noref=@noref,kode_barang=@kode_barang,qty_masuk=@qty_masuk,qty_keluar=@qty_keluar,harga_beli=@harga_beli";
+
+            await con.ExecuteAsync(sql, brg, tran);
+            return true;
+        }
+
+        /// <summary>
+        /// Draws qty from batches with remaining stock in id order, so the oldest batch is used
+        /// first. It writes without a transaction, and it reads past the end of the list when the
+        /// batches together hold less than qty.
+        /// </summary>
+        public void AmbilFiFo(string kodbrg, double qty, MySqlConnection con)
+        {
+            var sql = "select id,kode_barang,harga_beli,qty_masuk,qty_keluar,sisa from barang_fifo " +
+                " where kode_barang=@kode and sisa >0 order by id";
+            var brg = new List<barang_fifo>();
+            brg = con.Query<barang_fifo>(sql, new { kode = kodbrg }).ToList();
+            var sisa = 0.0;
+            var i = 0;
+            // Keeps the original requested amount, because qty itself is set to zero to end the
+            // loop.
+            var b = qty;
+            var id = 0L;
+            while (qty > 0)
+            {
+                id = brg[i].id;
+                sisa = brg[i].sisa;
+                if (sisa >= qty)
+                {
+                    sisa = brg[i].qty_masuk - b;
+                    con.Execute("update barang_fifo set qty_keluar=@qty,sisa=@sisa where id=@id", new { qty = b, sisa, id });
+                    qty = 0;
+                }
+                else if (qty >= sisa)
+                {
+                    sisa = qty - b;
+                    con.Execute("update barang_fifo set qty_keluar=@qty,sisa=@sisa where id=@id", new { qty = b, sisa, id });
+                }
+
+                i++;
+            }
+        }
+
+        public void InsertNoAsync(List<barang_fifo> brg, MySqlConnection con, MySqlTransaction tran)
+        {
+            var sql = "insert into barang_fifo set tgl=@tgl, noref=@noref,kode_barang=@kode_barang,qty_masuk=@qty_masuk,qty_keluar=@qty_keluar,harga_beli=@harga_beli";
+            con.Execute(sql, brg, tran);
+
+        }
+
+    }
+}

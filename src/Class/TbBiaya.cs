@@ -1,0 +1,28 @@
+using Dapper;
+using MySqlConnector;
+using System;
+using System.Collections.Generic;
+
+namespace SoftwareApotek.Class
+{
+    /// <summary>
+    /// Expense header; total_biaya is stored as given and is not recomputed from details here.
+    /// </summary>
+    public class tb_biaya
+    {
+        public int id_biaya { get; set; }
+        public DateTime tanggal { get; set; }
+        public string kd_operator { get; set; }
+        public decimal total_biaya { get; set; }
+        public List<detail_biaya> details { get; set; }
+    }
+    /// <summary>
+    /// One line of an expense, linked to its header by id_biaya.
+    /// </summary>
+    public class detail_biaya
+    {
+        public int id_biaya { get; set; }
+        public string keterangan { get; set; }
+        public decimal jumlah { get; set; }
+    }
+}

@@ -1,0 +1,34 @@
+using Dapper;
+using MySqlConnector;
+using System;
+using System.Collections.Generic;
+
+namespace SoftwareApotek.Class
+{
+    public class tb_jurnal
+    {
+        public int id { get; set; }
+        public DateTime tanggal { get; set; }
+        public string no_referensi { get; set; }
+        public string no_akun { get; set; }
+        public decimal debet { get; set; }
+        public decimal kredit { get; set; }
+        public string transaksi { get; set; }
+    }
+    public class TbJurnal
+    {
+        /// <summary>
+        /// Inserts one row per list item, since Dapper runs the statement once per element of an
+        /// enumerable parameter.
+        /// </summary>
+        public void Insert(List<Class.tb_jurnal> _Jurnals, MySqlConnection con
+        , MySqlTransaction trans = null)
+        {
+            var sql = @"insert tb_jurnal set tanggal=@tanggal,no_referensi=@no_referensi,no_akun=@no_akun,
+   debet=@debet,kredit=@kredit,transaksi=@transaksi";
+            // The command is sent without the trans argument, so these rows are not enlisted in a
+            // caller's transaction.
+            con.Execute(sql, _Jurnals);
+        }
+    }
+}
