@@ -1,7 +1,6 @@
 using Dapper;
 using MySqlConnector;
 using SoftwareApotek.Class;
-using SoftwareApotek.Pembelian;
 using System.Collections.Generic;
 using System.Linq;
 

@@ -1,7 +1,6 @@
 using Dapper;
 using MySqlConnector;
 using Serilog.Events;
-using SoftwareApotek.Common;
 using SoftwareApotek.Migration2025.Models;
 using System;
 using System.Collections.Generic;

@@ -2,7 +2,6 @@ using Dapper;
 using ESC_POS_USB_NET.Enums;
 using ESC_POS_USB_NET.Printer;
 using MySqlConnector;
-using SoftwareApotek.Common;
 using SoftwareApotek.Migration2025.Models;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,5 @@
 using Dapper;
 using MySqlConnector;
-using SoftwareApotek.Common;
 
 namespace SoftwareApotek.Class
 {

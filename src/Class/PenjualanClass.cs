@@ -1,5 +1,4 @@
 using Dapper;
-using SoftwareApotek.KonsumenFolder;
 
 using Serilog;
 using System;

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using SoftwareApotek.View;
 using System.Windows.Forms;
 
 namespace SoftwareApotek.Class

@@ -10,8 +10,6 @@ using System.Data;
 using System.Windows.Forms;
 using SoftwareApotek.Class;
 using System.Drawing;
-using SoftwareApotek.Class.InMemory;
-using SoftwareApotek.Class.Services;
 
 namespace SoftwareApotek.Forms
 {

@@ -1,0 +1,19 @@
+using SoftwareApotek.Class;
+using System;
+using System.Windows.Forms;
+
+namespace SoftwareApotek
+{
+    internal static class Program
+    {
+        [STAThread]
+        private static void Main()
+        {
+            var database = new databaseClass();
+            VarGlobal.Constring = database.Constring1;
+            VarGlobal.Constring2 = database.Constring2;
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+        }
+    }
+}
