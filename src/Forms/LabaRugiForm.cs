@@ -11,8 +11,6 @@ namespace SoftwareApotek.Forms
     using System.Windows.Forms;
     using MySqlConnector;
     using System.Drawing;
-    using Syncfusion.WinForms.Core;
-    using Syncfusion.WinForms.Core.Interfaces;
     using Syncfusion.WinForms.Controls;
     public class LabaRugiForm : SfForm
     {

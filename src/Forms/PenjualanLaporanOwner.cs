@@ -1,7 +1,6 @@
 using Microsoft.Reporting.WinForms;
 using MySqlConnector;
 using Serilog;
-using Syncfusion.Drawing;
 using Syncfusion.Windows.Forms;
 using Syncfusion.WinForms.Controls;
 using System;
