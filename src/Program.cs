@@ -1,4 +1,5 @@
 using SoftwareApotek.Class;
+using SoftwareApotek.Forms;
 using System;
 using System.Windows.Forms;
 
@@ -14,6 +15,12 @@ namespace SoftwareApotek
             VarGlobal.Constring2 = database.Constring2;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            using (var login = new LoginForm())
+            {
+                if (login.ShowDialog() != DialogResult.OK)
+                    return;
+            }
+            Application.Run(new MenuUtama());
         }
     }
 }
