@@ -66,7 +66,7 @@ namespace SoftwareApotek.Class
         public bool Sukses { get; set; }
         /// <summary>
         /// Runs on the caller's connection, so any transaction belongs to the caller. Detail rows
-        /// are saved, but the stock-card entries built below are not written anywhere here.
+        /// are saved and stok goes down by the lines built below; no stock-card row is written here.
         /// </summary>
         public void Insert(tb_pakai tb_pakai, MySqlConnection con)
         {
@@ -99,6 +99,7 @@ namespace SoftwareApotek.Class
                     }
 
                 }
+                barangClass.UpdateStokKeluar(list, con);
             }
               
         }

@@ -143,9 +143,8 @@ namespace SoftwareApotek.Forms.Pembelian
 
                 for (int a = 0; a < dgBeli.Rows.Count; a++)
                 {
-                    // Only rows added in this session carry the "baru" status. Rows loaded from
-                    // earlier instalments have none and go to the instalment list, while new rows
-                    // produce only journal lines.
+                    // Only rows added in this session carry the "baru" status. Every row goes to
+                    // the instalment list, and the new rows also post their journal lines.
                     if (Convert.ToString(dgBeli[c_status.Index,a].Value)=="baru")
                     {
                         string _dari = dgBeli[c_dari.Index, a].Value.ToString();
@@ -177,17 +176,14 @@ namespace SoftwareApotek.Forms.Pembelian
                             transaksi = "bayar_hutang"
                         });
                     }
-                    else
+                    Angsurans.Add(new tb_beli_angsuran()
                     {
-                        Angsurans.Add(new tb_beli_angsuran()
-                        {
-                            no_faktur = noFakturTxt.Text,
-                            tanggal_bayar = Convert.ToDateTime(dgBeli[c_tanggal_bayar.Index, a].Value),
-                            jumlah_bayar = Convert.ToDecimal(dgBeli[c_nominal.Index, a].Value),
-                            keterangan = Convert.ToString(dgBeli[c_keterangan.Index, a].Value),
-                            kode_operator = Convert.ToString(dgBeli[c_operator.Index, a].Value),
-                        });
-                    }
+                        no_faktur = noFakturTxt.Text,
+                        tanggal_bayar = Convert.ToDateTime(dgBeli[c_tanggal_bayar.Index, a].Value),
+                        jumlah_bayar = Convert.ToDecimal(dgBeli[c_nominal.Index, a].Value),
+                        keterangan = Convert.ToString(dgBeli[c_keterangan.Index, a].Value),
+                        kode_operator = Convert.ToString(dgBeli[c_operator.Index, a].Value),
+                    });
                 }
 
                

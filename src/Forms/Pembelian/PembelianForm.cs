@@ -401,8 +401,8 @@ namespace SoftwareApotek.Forms.Pembelian
 
                 var bc = new PembelianClass();
                 // The duplicate-invoice check runs before either database is touched, so a
-                // rejected save writes nothing to either one.
-                if (bc.CekNota(noFakturTxt.Text) == true)
+                // rejected save writes nothing to either one. A reloaded invoice replaces itself.
+                if (labelStatus.Text != "UBAH PEMBELIAN" && bc.CekNota(noFakturTxt.Text) == true)
                 {
                     System.Windows.Forms.MessageBox.Show("Nota Beli,  Sudah Pernah Di inputkan", "Tidak Tersimpan", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                     return;
@@ -532,6 +532,7 @@ namespace SoftwareApotek.Forms.Pembelian
                     // stored 10 becomes 0.1.
                     dgBeli[c_diskon_p.Index, baris].Value = det.diskon_p / 100;
                     dgBeli[c_expired.Index, baris].Value = det.expired;
+                    dgBeli[cstokl.Index, baris].Value = "Toko";
                 }
                 // The save path tests this exact text to choose Update+Insert, so any change to
                 // the label wording must match simpanBtn_Click.
