@@ -52,14 +52,14 @@ namespace SoftwareApotek.Class
                 sisa = brg[i].sisa;
                 if (sisa >= qty)
                 {
-                    sisa = brg[i].qty_masuk - b;
-                    con.Execute("update barang_fifo set qty_keluar=@qty,sisa=@sisa where id=@id", new { qty = b, sisa, id });
+                    sisa = brg[i].sisa - qty;
+                    con.Execute("update barang_fifo set qty_keluar=@qty,sisa=@sisa where id=@id", new { qty = brg[i].qty_keluar + qty, sisa, id });
                     qty = 0;
                 }
                 else if (qty >= sisa)
                 {
-                    sisa = qty - b;
-                    con.Execute("update barang_fifo set qty_keluar=@qty,sisa=@sisa where id=@id", new { qty = b, sisa, id });
+                    qty -= sisa;
+                    con.Execute("update barang_fifo set qty_keluar=@qty,sisa=@sisa where id=@id", new { qty = brg[i].qty_keluar + sisa, sisa = 0.0, id });
                 }
 
                 i++;

@@ -340,7 +340,7 @@ namespace SoftwareApotek.Class
                     // off the restored value.
                     double stokbarang = con.ExecuteScalar<double>("select stok from barang where kode_barang=@kode_barang", new { kode_barang = item.kode_barang });
                     double stoksisa = stokbarang - item.jumlah;
-                    con.Execute("update tb_kartu_stok set masuk=0,keluar=@stokbaru where kode_barang=@kode and no_nota=@nota", new { stokbaru = stoksisa, kode = item.kode_barang, nota = item.no_nota });
+                    con.Execute("update tb_kartu_stok set masuk=0,keluar=@stokbaru where kode_barang=@kode and no_nota=@nota", new { stokbaru = item.jumlah, kode = item.kode_barang, nota = item.no_nota });
 
                     con.Execute("update barang set stok=@stokb  where kode_barang=@kode ", new { kode = item.kode_barang, stokb = stoksisa });
                 }
