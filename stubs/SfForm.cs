@@ -9,6 +9,19 @@ namespace Syncfusion.WinForms.Controls
     public class SfForm : Form
     {
         public FormStyleInfo Style { get; } = new FormStyleInfo();
+
+        // The screens end their dialogs with Dispose(). Mono's ShowDialog leaves the other forms
+        // disabled when a modal form is disposed while shown, so end the dialog first.
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && Modal && Visible)
+            {
+                if (DialogResult == DialogResult.None)
+                    DialogResult = DialogResult.Cancel;
+                Hide();
+            }
+            base.Dispose(disposing);
+        }
     }
 
     public class FormStyleInfo

@@ -242,6 +242,7 @@ namespace SoftwareApotek.Forms
             {
                 comboBox1.SelectedIndex = 1;
                 comboBox1.Visible = false;
+                RekapBtn.Visible = true;
             }
         }
 

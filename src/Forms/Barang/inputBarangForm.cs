@@ -175,6 +175,7 @@ namespace SoftwareApotek.Forms.Barang
                     if (datalok == 1)
                     {
                         barangClass.Update(barangModel, conn, trans);
+                        trans.Commit();
                         MessageBox.Show(string.Format("Sudah Berhasil Update untuk database {0}" +
                                         "\r\n Lanjutkan database yang lain", datalok), "Konfirmasi",
                                         MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -237,6 +238,7 @@ namespace SoftwareApotek.Forms.Barang
                     if (datalok == 2)
                     {
                         barangClass.Update(barangModel2, conn, trans);
+                        trans.Commit();
                         MessageBox.Show(string.Format("Sudah Berhasil Update untuk database {0}" +
                                         "\r\n Lanjutkan database yang lain", datalok), "Konfirmasi",
                                         MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -417,8 +419,7 @@ namespace SoftwareApotek.Forms.Barang
             dataGridView1.Rows.Clear();
             foreach (var variab in grid)
             {
-                dataGridView1.Rows.Add(variab.kode_barang, variab.nama_barang, variab.harga_1.ToString("N0"), variab.harga_2.ToString("N0"), variab.harga_3.ToString("N0"),
-                                      variab.harga_4.ToString("N0"));
+                dataGridView1.Rows.Add(variab.kode_barang, variab.nama_barang, variab.harga_1.ToString("N0"));
             }
         }
 
@@ -432,8 +433,7 @@ namespace SoftwareApotek.Forms.Barang
             dataGridView1.Rows.Clear();
             foreach (var variab in grid)
             {
-                dataGridView1.Rows.Add(variab.kode_barang, variab.nama_barang,variab.harga_pokok_rata2.ToString("N0"), variab.harga_2.ToString("N0"), variab.harga_3.ToString("N0"),
-                                        variab.harga_4.ToString("N0"), variab.harga_5.ToString("N0"));
+                dataGridView1.Rows.Add(variab.kode_barang, variab.nama_barang,variab.harga_pokok_rata2.ToString("N0"));
             }
         }
 

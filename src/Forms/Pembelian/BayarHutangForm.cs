@@ -65,6 +65,9 @@ namespace SoftwareApotek.Forms.Pembelian
                 List<tb_beli_angsuran> _Angsurans = new List<tb_beli_angsuran>();
                 HutangClass hutangClass = new HutangClass();
                 _Angsurans = hutangClass.DataAngsuran(noFakturTxt.Text);
+                // Rows of an invoice loaded before are cleared, so loading again does not repeat
+                // them.
+                dgBeli.Rows.Clear();
 
                 foreach (tb_beli_angsuran item in _Angsurans)
                 {

@@ -447,9 +447,10 @@ namespace SoftwareApotek.Forms.Pembelian
                 }
                 System.Windows.Forms.MessageBox.Show("Pembelian Berhasil Tersimpan", "Konfirmasi", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
                 // kosongPembelian does not clear the invoice number, so it is blanked here after a
-                // successful save.
+                // successful save, and the form goes back to new-purchase mode.
                 noFakturTxt.Text = "";
                 kosongPembelian();
+                labelStatus.Text = "PEMBELIAN BARU";
             }
         }
 
@@ -565,7 +566,7 @@ namespace SoftwareApotek.Forms.Pembelian
                 qty.ShowDialog();
                 dgBeli[dgBeli.CurrentCell.ColumnIndex, dgBeli.CurrentCell.RowIndex].Value = qty.jumlah;
 
-                if (dgBeli[dgBeli.CurrentCell.ColumnIndex, dgBeli.CurrentCell.RowIndex].Value.ToString() == "Toko")
+                if (dgBeli[cstokl.Index, dgBeli.CurrentCell.RowIndex].Value.ToString() == "Toko")
                 {
                     stokLokasi.SelectedIndex = 0;
                 }

@@ -108,7 +108,10 @@ namespace SoftwareApotek.Forms.Stok
                 {
                     try
                     {
-                        // Writes the counted quantity as the new stock level, not the difference.
+                        // The adjustment goes on the stock card, then the counted quantity is
+                        // written as the new stock level, not the difference.
+                        conn.Open();
+                        System.Threading.Tasks.Task.Run(() => stokClass.InsertStokSync(kartuStok, conn)).GetAwaiter().GetResult();
                         stokClass.UpdateStokMaster(kodeBarangTxt.Text, opnameDbl.DoubleValue, conn);
 
                         Kutransaksi.Complete();
