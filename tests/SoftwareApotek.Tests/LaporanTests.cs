@@ -1,0 +1,62 @@
+using System;
+using Dapper;
+using SoftwareApotek.Class;
+using SoftwareApotek.Forms;
+using Xunit;
+
+/// <summary>Jobs 13 and 15. Jobs 9 and 14 run their reports on inline SQL in the screens and call no data class.</summary>
+public class LaporanTests
+{
+    public LaporanTests() => Db.Use();
+
+    // PenjualanLaporanForm.idkasir_TextChanged: the recap is asked for the name the cashier's number gives
+    [Fact]
+    public void CashierRecapTakesTheNameOfTheCashierNumber()
+    {
+        var cls = new OperatorClass();
+        string no = Db.Code("K");
+        cls.Insert(new tb_operator { no_karyawan = no, nama = "Kasir " + no, divisi = "KASIR", password = "12345" });
+        Assert.Equal("Kasir " + no, cls.GetOperator(no).nama);
+        Assert.Null(cls.GetOperator(Db.Code("X")));
+    }
+
+    // LabaRugiForm.sfButton1_Click: insert the year's row the first time, update it after
+    [Fact]
+    public void ProfitAndLossStoresThisYearsSalesPurchasesAndClosingStockOnce()
+    {
+        VarGlobal.Divisi = "OWNER";
+        var rg = new LabaRugi();
+        int y = DateTime.Now.Year;
+        void Hitung()
+        {
+            var item = new tb_laba_rugi { periode = y };
+            if (rg.CekPeriode(y)) rg.update(item); else rg.insert(item);
+        }
+        void Beli(decimal total)
+        {
+            using (var con = Db.Con()) new PembelianClass().Insert(new tb_beli { no_faktur = Db.Code("LR"), kode_supplier = "-",
+                tgl_faktur = DateTime.Today, jatuh_tempo = DateTime.Today, grand_total = total }, con);
+        }
+        decimal jual0 = rg.GetJualBersih(y), beli0 = rg.GetPembelianBersih(y), akhir0 = rg.GetPersediaanAkhir(y);
+        string kode = Db.Code("L");
+        Db.Item(kode, 3);
+        using (var con = Db.Con())
+        {
+            con.Execute("update barang set harga_pokok_rata2=1000, stok_gudang=2 where kode_barang=@kode", new { kode });
+            con.Execute("insert into tb_jual set no_nota=@no, tgl_nota=now(), grand_total=7000", new { no = Db.Code("0LR") }); // sorts below the 1YY- numbers NoNota counts on
+            con.Execute("delete from tb_laba_rugi where periode=@y", new { y });
+        }
+        Beli(5000);
+
+        Hitung();
+        var row = rg.Getlaporan(y).Rows[0];
+        Assert.Equal(jual0 + 7000, (decimal)row["penjualan_bersih"]);
+        Assert.Equal(beli0 + 5000, (decimal)row["pembelian_bersih"]);
+        Assert.Equal(akhir0 + 5000, (decimal)row["persediaan_akhir"]);
+
+        Beli(1000);
+        Hitung();
+        Assert.Equal(1, rg.Getlaporan(y).Rows.Count);
+        Assert.Equal(beli0 + 6000, (decimal)rg.Getlaporan(y).Rows[0]["pembelian_bersih"]);
+    }
+}

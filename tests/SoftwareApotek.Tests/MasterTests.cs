@@ -1,0 +1,150 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using Dapper;
+using SoftwareApotek.Class;
+using SoftwareApotek.Forms;
+using SoftwareApotek.Forms.Barang;
+using SoftwareApotek.Migration2025.Models;
+using Xunit;
+
+/// <summary>Jobs 1-5: log-in and the master data screens, through the calls their handlers make.</summary>
+public class MasterTests
+{
+    public MasterTests() => Db.Use();
+
+    [Fact]
+    public void LoginWithTheSeedOwnerSetsTheSessionAndAWrongPasswordIsRefused()
+    {
+        Assert.True(LoginForm.Masuk("1", "12345"));
+        Assert.Equal("OWNER", VarGlobal.Operator);
+        Assert.Equal("1", VarGlobal.NomorOperator);
+        Assert.Equal("OWNER", VarGlobal.Divisi);
+        VarGlobal.Operator = "TEST";
+        Assert.False(LoginForm.Masuk("1", "54321"));
+        Assert.Equal("TEST", VarGlobal.Operator);
+    }
+
+    // inputBarangForm.sfButton2_Click with Database 1 chosen (new item), then with Database 2 chosen (update)
+    [Fact]
+    public void NewItemGetsALetterCodeInBothDatabasesWithDatabase2PricesCutAndRoundedUp()
+    {
+        var cls = new BarangClass();
+        string nama = Db.Code("Wortel ");
+        decimal h1 = 12345, h2 = 10000;
+        var bulat = typeof(inputBarangForm).GetMethod("PembulatanKe100", BindingFlags.NonPublic | BindingFlags.Static);
+        decimal Cut(decimal h, double pot) => (decimal)bulat.Invoke(null, new object[] { h - h * (decimal)pot });
+        BarangModel Model(string kode, decimal a, decimal b) => new BarangModel { kode_barang = kode, barcode = "", nama_barang = nama, satuan = "PCS",
+            harga_1 = a, harga_2 = b, min_stok = 2, is_aktif = "Y", lokasi = "Toko" };
+
+        double pot = Db.Get<double>("select value from config where item='potong'");
+        string kode;
+        using (var con = Db.Con())
+        {
+            con.Open();
+            var tr = con.BeginTransaction();
+            kode = cls.newKode(nama, con, tr);
+            Assert.Null(cls.cariBarangAll(kode, 1));
+            cls.Insert(Model(kode, h1, h2), con, tr);
+            tr.Commit();
+        }
+        using (var con = Db.Con(2))
+        {
+            con.Open();
+            var tr = con.BeginTransaction();
+            Assert.NotNull(cls.cariBarangAll(kode, 1)); // datalok is still 1: insert, not update
+            cls.Insert(Model(kode, Cut(h1, pot), Cut(h2, pot)), con, tr);
+            tr.Commit();
+        }
+        Assert.Matches(@"^W\d{5}$", kode);
+        Assert.Equal(h1, Db.Get<decimal>("select harga_1 from barang where kode_barang=@kode", new { kode }));
+        decimal d2 = Db.Get<decimal>("select harga_1 from barang where kode_barang=@kode", new { kode }, 2);
+        Assert.Equal(Math.Ceiling(h1 * (1 - (decimal)pot) / 100) * 100, d2);
+        Assert.Equal(0, d2 % 100);
+        Assert.Contains(cls.GetBarangLimit(nama, false, 0), b => b.kode_barang == kode); // the grid after saving
+
+        // Database 2 chosen: Database 1 keeps its row (the insert finds the code taken), Database 2 is updated
+        using (var con = Db.Con())
+        {
+            con.Open();
+            var tr = con.BeginTransaction();
+            Assert.NotNull(cls.cariBarangAll(kode, 2));
+            cls.Insert(Model(kode, 1, 1), con, tr);
+            tr.Commit();
+        }
+        using (var con = Db.Con(2))
+        {
+            con.Open();
+            var tr = con.BeginTransaction();
+            cls.Update(Model(kode, Cut(20000, pot), Cut(h2, pot)), con, tr);
+            tr.Commit();
+        }
+        Assert.Equal(h1, Db.Get<decimal>("select harga_1 from barang where kode_barang=@kode", new { kode }));
+        Assert.Equal(Cut(20000, pot), Db.Get<decimal>("select harga_1 from barang where kode_barang=@kode", new { kode }, 2));
+    }
+
+    [Fact]
+    public void SupplierIsSavedEditedFoundAndDeleted()
+    {
+        var cls = new SupplierClass();
+        string kode = Db.Code("S");
+        tb_supplier Sup(string nama) => new tb_supplier { kode_supplier = kode, nama = nama, alamat = "Jl. 1", telp = "1", bank = "B", no_account = "2", keterangan = "", pajak = "Y" };
+
+        Assert.False(cls.KodeSudahAda(kode).Result);
+        Assert.Equal(1, cls.Insert(Sup("PT " + kode)).Result);
+        Assert.Equal(2, cls.Insert(Sup("CV " + kode)).Result); // update mode saves over the same code
+        var found = cls.GetSuppliers("CV " + kode).Single();
+        Assert.Equal(kode, found.kode_supplier);
+        Assert.Equal("Y", found.pajak);
+        Assert.Empty(cls.GetSuppliers("PT " + kode));
+
+        cls.Hapus(kode);
+        Assert.Empty(cls.GetSuppliers("CV " + kode));
+        Assert.False(cls.KodeSudahAda(kode).Result);
+    }
+
+    // KonsumenForm: GetKode on load, simpanBtn_Click, cariKons_TextChanged, hapusBtn_Click
+    [Fact]
+    public void CustomerTakesTheNextCodeIsFoundWithItsPriceTierAndIsHiddenWhenDeleted()
+    {
+        var cls = new supplierClass();
+        string nama = Db.Code("Pelanggan ");
+        string max = cls.KodeBaru();
+        string kode = ("00" + (int.Parse(max) + 1)).Substring(("00" + (int.Parse(max) + 1)).Length - 3, 3);
+        var k = new tb_konsumen { kode = kode, nama = nama, telp = "08", alamat = "-", keterangan = "", harga = "H3", diskon = 0 };
+
+        cls.Insert(k);
+        Assert.Equal(kode, cls.KodeBaru());
+        Assert.Equal(kode, cls.GetDataKonsumen(nama).Single().kode);
+        cls.Insert(k); // saving the chosen customer again
+        Assert.Equal("H3", cls.GetHarga(kode));
+
+        cls.Delete(kode);
+        Assert.Empty(cls.GetDataKonsumen(nama));
+        Assert.Equal("Y", Db.Get<string>("select hapus from tb_konsumen where kode=@kode", new { kode }));
+    }
+
+    [Fact]
+    public void OperatorIsSavedInBothDatabasesWithPassword12345ThenResetAndDeletedInBoth()
+    {
+        var cls = new OperatorClass();
+        string no = Db.Code("O");
+        string Pass(int db) => Db.Get<string>("select password from tb_operator where no_karyawan=@no", new { no }, db);
+        string md5 = Db.Get<string>("select md5('12345')");
+
+        cls.Insert(new tb_operator { no_karyawan = no, nama = "Kasir " + no, divisi = "KASIR", alamat = "-", identitas = "-", password = "12345" });
+        Assert.Equal(md5, Pass(1));
+        Assert.Equal(md5, Pass(2));
+        Assert.Equal("Kasir " + no, cls.login(no, "12345").nama);
+
+        cls.UpdatePassword(no, "rahasia");
+        Assert.NotEqual(md5, Pass(2));
+        cls.ResetPassword(no);
+        Assert.Equal(md5, Pass(1));
+        Assert.Equal(md5, Pass(2));
+
+        cls.Hapus(no);
+        Assert.Null(cls.GetOperator(no));
+        Assert.Equal("Y", Db.Get<string>("select hapus from tb_operator where no_karyawan=@no", new { no }, 2));
+    }
+}
