@@ -37,7 +37,14 @@ namespace Microsoft.Reporting.WinForms
     {
         internal readonly Dictionary<string, string> Parameters = new Dictionary<string, string>();
 
-        public string ReportPath { get; set; }
+        private string reportPath;
+
+        // Another report brings its own parameters, so those of the previous one are dropped.
+        public string ReportPath
+        {
+            get { return reportPath; }
+            set { if (value != reportPath) Parameters.Clear(); reportPath = value; }
+        }
         public Collection<ReportDataSource> DataSources { get; } = new Collection<ReportDataSource>();
 
         public void SetParameters(ReportParameter parameter) { Parameters[parameter.Name] = parameter.Value; }
