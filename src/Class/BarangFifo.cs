@@ -42,9 +42,6 @@ namespace SoftwareApotek.Class
             brg = con.Query<barang_fifo>(sql, new { kode = kodbrg }).ToList();
             var sisa = 0.0;
             var i = 0;
-            // Keeps the original requested amount, because qty itself is set to zero to end the
-            // loop.
-            var b = qty;
             var id = 0L;
             while (qty > 0)
             {
