@@ -28,13 +28,13 @@ namespace SoftwareApotek.Class
 
         /// <summary>
         /// Reads from VarGlobal.Constring when datalok is 1 and from VarGlobal.Constring2 for any
-        /// other value, including the default 0. The OR conditions let an inactive item through
-        /// when its code matches exactly or its name contains the search text.
+        /// other value, including the default 0. Lists the active items whose code matches exactly
+        /// or whose name contains the search text.
         /// </summary>
         public List<BarangModel> GetBarangLimit(string nama, bool full = false, int datalok = 0)
         {
-            var sql = @"select kode_barang,nama_barang,harga_1,harga_2,harga_3,harga_4,harga_5 from barang 
-                  where is_aktif='Y' OR kode_barang=@nama OR nama_barang Like @cari ";
+            var sql = @"select kode_barang,nama_barang,harga_1,harga_2,harga_3,harga_4,harga_5,harga_pokok_rata2 from barang 
+                  where is_aktif='Y' AND (kode_barang=@nama OR nama_barang Like @cari) ";
             var constring = "";
             if (datalok == 1)
             {

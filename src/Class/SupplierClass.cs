@@ -38,9 +38,8 @@ namespace SoftwareApotek.Class
         }
         public void Insert(tb_konsumen tb_Konsumen)
         {
-            // This is an upsert keyed on kode. harga is set only on the update path; a new row is
-            // inserted without it.
-            var query = "INSERT INTO tb_konsumen SET kode=@kode,nama=@nama,telp=@telp,diskon=@diskon,alamat=@alamat,keterangan=@keterangan ON DUPLICATE KEY UPDATE nama=@nama,telp=@telp,diskon=@diskon,alamat=@alamat,keterangan=@keterangan,harga=@harga";
+            // This is an upsert keyed on kode.
+            var query = "INSERT INTO tb_konsumen SET kode=@kode,nama=@nama,telp=@telp,diskon=@diskon,alamat=@alamat,keterangan=@keterangan,harga=@harga ON DUPLICATE KEY UPDATE nama=@nama,telp=@telp,diskon=@diskon,alamat=@alamat,keterangan=@keterangan,harga=@harga";
             using (var con = new MySqlConnection(VarGlobal.Constring))
             {
                 con.Execute(query, tb_Konsumen);

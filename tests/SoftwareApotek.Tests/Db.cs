@@ -1,4 +1,7 @@
 using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using Dapper;
 using MySqlConnector;
 using SoftwareApotek.Class;
@@ -23,6 +26,9 @@ static class Db
         VarGlobal.Operator = "TEST";
         // receipts format numbers with the current culture
         System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
+        // a screen opened here leaves the thread's synchronization context alone, so a test that then
+        // blocks on a data class's task does not wait for a message loop that never runs
+        WindowsFormsSynchronizationContext.AutoInstall = false;
     }
 
     static int n;
@@ -48,4 +54,30 @@ static class Db
 
     public static double Stok(string kode, string kolom = "stok", int db = 1) =>
         Get<double>("select " + kolom + " from barang where kode_barang=@kode", new { kode }, db);
+}
+
+/// <summary>
+/// A screen as the program joins it: its controls and handlers reached by name, its message boxes
+/// answered Yes (an OK box just closes). Screens need a display: the tests run under xvfb-run.
+/// </summary>
+static class Screen
+{
+    const BindingFlags Own = BindingFlags.NonPublic | BindingFlags.Instance;
+
+    public static T Field<T>(object form, string name) => (T)form.GetType().GetField(name, Own).GetValue(form);
+
+    public static object Call(object form, string name, params object[] args) => form.GetType().GetMethod(name, Own).Invoke(form, args);
+
+    /// <summary>Answers every modal dialog shown on this thread until disposed.</summary>
+    public static IDisposable AnswerYes()
+    {
+        var timer = new Timer { Interval = 20 };
+        timer.Tick += (s, e) =>
+        {
+            foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                f.DialogResult = DialogResult.Yes;
+        };
+        timer.Start();
+        return timer;
+    }
 }

@@ -1,11 +1,13 @@
 using System;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using Dapper;
 using SoftwareApotek.Class;
 using SoftwareApotek.Forms;
 using SoftwareApotek.Forms.Barang;
 using SoftwareApotek.Migration2025.Models;
+using Syncfusion.Windows.Forms.Tools;
 using Xunit;
 
 /// <summary>Jobs 1-5: log-in and the master data screens, through the calls their handlers make.</summary>
@@ -81,6 +83,28 @@ public class MasterTests
         }
         Assert.Equal(h1, Db.Get<decimal>("select harga_1 from barang where kode_barang=@kode", new { kode }));
         Assert.Equal(Cut(20000, pot), Db.Get<decimal>("select harga_1 from barang where kode_barang=@kode", new { kode }, 2));
+
+        // the screen, Database 1 chosen: the search lists only the matching items, with their Harga Beli;
+        // loading an item (grid click, F7 lookup) fills every field the save writes
+        string kode2 = Db.Code("K");
+        using (var con = Db.Con())
+            con.Execute("INSERT INTO barang SET kode_barang=@kode2,nama_barang=@nama2,barcode='899',lokasi='Rak 9',min_stok=7,harga_5=5,harga_pokok_rata2=700",
+                new { kode2, nama2 = nama + " B" });
+        using var form = new inputBarangForm();
+        Screen.Call(form, "inputBarangForm_Load", null, EventArgs.Empty);
+        Screen.Field<Control>(form, "textBoxExt1").Text = nama;
+        var rows = Screen.Field<DataGridView>(form, "dataGridView1").Rows.Cast<DataGridViewRow>().ToDictionary(r => (string)r.Cells[0].Value);
+        Assert.Equal(new[] { kode, kode2 }.OrderBy(k => k), rows.Keys.OrderBy(k => k));
+        Assert.Equal("700", rows[kode2].Cells[2].Value);
+        var (barcode, lokasi, minStok) = (Screen.Field<Control>(form, "barcodeText"), Screen.Field<Control>(form, "lokasi"), Screen.Field<IntegerTextBox>(form, "minStokInt"));
+        foreach (var k in new[] { kode2, kode })
+            Screen.Call(form, "dataGridView1_CellClick", null, new DataGridViewCellEventArgs(0, rows[k].Index));
+        Assert.Equal(("", "Toko", 2L), (barcode.Text, lokasi.Text, minStok.IntegerValue));
+        var aktif = Screen.Field<CheckBox>(form, "chkAktif");
+        aktif.Checked = false;
+        Screen.Field<Control>(form, "kode_barangText").Text = kode2;
+        Screen.Call(form, "cari");
+        Assert.Equal(("899", "Rak 9", 7L, 5m, true), (barcode.Text, lokasi.Text, minStok.IntegerValue, Screen.Field<CurrencyTextBox>(form, "harga5_dec").DecimalValue, aktif.Checked));
     }
 
     [Fact]
@@ -116,8 +140,10 @@ public class MasterTests
         cls.Insert(k);
         Assert.Equal(kode, cls.KodeBaru());
         Assert.Equal(kode, cls.GetDataKonsumen(nama).Single().kode);
-        cls.Insert(k); // saving the chosen customer again
         Assert.Equal("H3", cls.GetHarga(kode));
+        k.harga = "H2";
+        cls.Insert(k); // saving the chosen customer again
+        Assert.Equal("H2", cls.GetHarga(kode));
 
         cls.Delete(kode);
         Assert.Empty(cls.GetDataKonsumen(nama));

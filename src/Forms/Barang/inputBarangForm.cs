@@ -332,6 +332,9 @@ namespace SoftwareApotek.Forms.Barang
                         harga2_dec.DecimalValue = barang.harga_2;
                         harga3_dec.DecimalValue = barang.harga_3;
                         harga4_dec.DecimalValue = barang.harga_4;
+                        harga5_dec.DecimalValue = barang.harga_5;
+                        barcodeText.Text = barang.barcode;
+                        chkAktif.Checked = barang.is_aktif == "Y";
                        minStokInt.IntegerValue = (long)barang.min_stok;
                         lokasi.Text = barang.lokasi;
                     }
@@ -464,8 +467,10 @@ namespace SoftwareApotek.Forms.Barang
                 harga2_dec.DecimalValue = var.harga_2;
                 harga3_dec.DecimalValue = var.harga_3;
                 harga4_dec.DecimalValue = var.harga_4;
-                // Unlike cari(), this also loads harga_5 and the active flag.
                 harga5_dec.DecimalValue = var.harga_5;
+                barcodeText.Text = var.barcode;
+                minStokInt.IntegerValue = (long)var.min_stok;
+                lokasi.Text = var.lokasi;
                 // Only "Y" checks the box; any other value leaves it unchecked.
                 chkAktif.Checked = var.is_aktif == "Y" ? true : false;
 
