@@ -16,9 +16,20 @@ namespace SoftwareApotek.Class
         BarangClass barangClass = new BarangClass();
         public string Pesan { get; set; }
         public bool Sukses { get; set; }
+        /// <summary>
+        /// The codes of the invoice's lines that went into Gudang. tb_beli_detail keeps no
+        /// location; the invoice's rows on the Gudang card tell.
+        /// </summary>
+        List<string> KodeGudang(string no_faktur, MySqlConnection con)
+        {
+            return con.Query<string>("SELECT kode_barang FROM tb_kartu_stok_gd WHERE no_nota=@no_nota AND transaksi='Pembelian'", new { no_nota = no_faktur }).ToList();
+        }
+
         public void Update(string no_faktur, MySqlConnection con)
         {
+            var gudang = KodeGudang(no_faktur, con);
             con.Execute("DELETE FROM tb_kartu_stok WHERE no_nota=@no_nota", new { no_nota = no_faktur });
+            con.Execute("DELETE FROM tb_kartu_stok_gd WHERE no_nota=@no_nota AND transaksi='Pembelian'", new { no_nota = no_faktur });
 
             Sql = "select * from tb_beli_detail WHERE no_faktur=@no_faktur";
             var myrecord = new List<tb_beli_detail>();
@@ -31,7 +42,8 @@ namespace SoftwareApotek.Class
             foreach (var row in myrecord)
             {
                 decimal hargaPokok = barangClass.HargaPokok(row.kode_barang, con);
-                con.Execute(Sql, new
+                // A Gudang line comes off stok_gudang, a Toko line off stok.
+                con.Execute(gudang.Contains(row.kode_barang) ? "UPDATE barang SET stok_gudang=stok_gudang-@masuk where kode_barang=@kode_barang" : Sql, new
                 {
                     masuk = row.jumlah,
                     kode_barang = row.kode_barang,
@@ -190,6 +202,7 @@ namespace SoftwareApotek.Class
                     return null;
                 }
                 DataTable dt = await GetPembelianDtl(noFaktur);
+                var gudang = KodeGudang(noFaktur, con);
                 List<tb_beli_detail> details = new List<tb_beli_detail>();
                 foreach (DataRow dataRow in dt.Rows)
                 {
@@ -204,7 +217,8 @@ namespace SoftwareApotek.Class
                         harga = Convert.ToDecimal(dataRow["harga"]),
                         subtotal = Convert.ToDecimal(dataRow["subtotal"]),
                         ppn_rp = Convert.ToDecimal(dataRow["ppn_rp"]),
-                        expired = Convert.ToDateTime(dataRow["expired"])
+                        expired = Convert.ToDateTime(dataRow["expired"]),
+                        lokasi = gudang.Contains(dataRow["kode_barang"].ToString()) ? "Gudang" : "Toko"
                     });
                 }
                 hasil.details = details;

@@ -2,8 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Transactions;
+using System.Windows.Forms;
 using MySqlConnector;
 using SoftwareApotek.Class;
+using SoftwareApotek.Forms.Pembelian;
+using Syncfusion.Windows.Forms.Tools;
 using Xunit;
 
 /// <summary>Jobs 6-8: purchases, paying the supplier, the purchase-return history.</summary>
@@ -68,19 +71,22 @@ public class PembelianTests
             Assert.Equal(41070m, Db.Get<decimal>("select kredit from tb_jurnal where no_referensi=@no and no_akun='2-101'", new { no }, db));
         }
 
-        // reloaded (EditTransaksi: discount back to a fraction, every line to Toko) and saved again: one copy stays
+        // reloaded (EditTransaksi: discount back to a fraction, each line where its card says) and saved again: one copy stays
         var lama = new PembelianClass().GetPembelianHis(no).Result;
         Assert.Equal("Supplier " + sup, lama.nama_supplier);
         Assert.Equal(10.0, lama.details.Single(d => d.kode_barang == a).diskon_p, 6);
-        lama.details.ForEach(d => { d.no_faktur = no; d.diskon_p /= 100; d.lokasi = "Toko"; });
+        Assert.Equal(new[] { "Toko", "Gudang" }, new[] { a, b }.Select(k => lama.details.Single(d => d.kode_barang == k).lokasi));
+        lama.details.ForEach(d => { d.no_faktur = no; d.diskon_p /= 100; });
         Simpan(lama, true);
         for (int db = 1; db <= 2; db++)
         {
             Assert.Equal(1, Count("tb_beli", "no_faktur", no, db));
             Assert.Equal(2, Count("tb_beli_detail", "no_faktur", no, db));
             Assert.Equal(3, Count("tb_jurnal", "no_referensi", no, db));
+            Assert.Equal(1, Count("tb_kartu_stok_gd", "no_nota", no, db));
             Assert.Equal(0.1, Db.Get<double>("select diskon_p from tb_beli_detail where no_faktur=@no and kode_barang=@a", new { no, a }, db), 6);
             Assert.Equal(13, Db.Stok(a, "stok", db));
+            Assert.Equal((10, 10), (Db.Stok(b, "stok", db), Db.Stok(b, "stok_gudang", db)));
         }
 
         var cls = new PembelianClass();
@@ -90,7 +96,26 @@ public class PembelianTests
         Assert.Equal(0, Count("tb_beli_detail", "no_faktur", no));
         Assert.Equal(0, Count("tb_jurnal", "no_referensi", no));
         Assert.Equal(0, Count("tb_kartu_stok", "no_nota", no));
+        Assert.Equal(0, Count("tb_kartu_stok_gd", "no_nota", no));
         Assert.Equal(10, Db.Stok(a));
+        Assert.Equal((10, 5), (Db.Stok(b), Db.Stok(b, "stok_gudang")));
+    }
+
+    // PembelianForm.addBtn_Click: a discount in Rp with no percent is per unit, and the line's tax is on what is left
+    [Fact]
+    public void AnRpDiscountComesOffTheLineBeforeItsTax()
+    {
+        using var form = new PembelianForm();
+        Screen.Call(form, "PembelianForm_Load", null, EventArgs.Empty);
+        Screen.Field<PercentTextBox>(form, "ppnDec").DoubleValue = 0.11;
+        Screen.Field<Control>(form, "kodeBrgTxt").Text = "B1";
+        Screen.Field<Control>(form, "namaBrgTxt").Text = "Barang";
+        Screen.Field<CurrencyTextBox>(form, "hargaBeliDec").DecimalValue = 5000;
+        Screen.Field<DoubleTextBox>(form, "jumlhDbl").DoubleValue = 4;
+        Screen.Field<CurrencyTextBox>(form, "diskonRp").DecimalValue = 500;
+        Screen.Call(form, "addBtn_Click", null, EventArgs.Empty);
+        Assert.Equal((2000m, 1980m, 19980m), (Screen.Field<CurrencyTextBox>(form, "diskonTotalDec").DecimalValue,
+            Screen.Field<CurrencyTextBox>(form, "ppnTotalDec").DecimalValue, Screen.Field<CurrencyTextBox>(form, "grandTotalDec").DecimalValue));
     }
 
     // BayarHutangForm.simpanBtn_Click twice: the grid holds the loaded instalments plus the new ("baru") one

@@ -263,19 +263,20 @@ namespace SoftwareApotek.Forms.Pembelian
             dgBeli[c_expired.Index, baris].Value = exptedDT.Value;
             dgBeli[c_diskon_p.Index, baris].Value = diskonPercent.DoubleValue;
             dgBeli[cstokl.Index, baris].Value = stokLokasi.Text;
+            // When a percent discount was entered, diskonRp already holds the whole-line amount
+            // (see totalDiskonP_Leave), so it is taken as is. Without a percent, diskonRp is
+            // treated as a per-unit amount and multiplied by qty.
+            decimal diskon = diskonPercent.DoubleValue == 0 ? diskonRp.DecimalValue * (decimal)jumlhDbl.DoubleValue : diskonRp.DecimalValue;
             decimal ppn;
             ppn = 0;
-            // The line tax is charged on the amount after the discount. For example, price 10000,
-            // qty 3, diskonRp 3000 and PPN 0.11 give (30000 - 3000) * 0.11 = 2970.
-            ppn = (hargaBeliDec.DecimalValue * (decimal)jumlhDbl.DoubleValue) - diskonRp.DecimalValue;
+            // The line tax is charged on the amount after the line discount. For example, price
+            // 10000, qty 3, discount 3000 and PPN 0.11 give (30000 - 3000) * 0.11 = 2970.
+            ppn = (hargaBeliDec.DecimalValue * (decimal)jumlhDbl.DoubleValue) - diskon;
             ppn *= (decimal)ppnDec.DoubleValue;
             // The subtotal is gross, before discount and tax. HitungTotal takes the discount off
             // later.
             dgBeli[c_subtotal.Index, baris].Value = hargaBeliDec.DecimalValue * (decimal)jumlhDbl.DoubleValue;
-            // When a percent discount was entered, diskonRp already holds the whole-line amount
-            // (see totalDiskonP_Leave), so it is stored as is. Without a percent, diskonRp is
-            // treated as a per-unit amount and multiplied by qty.
-            dgBeli[c_diskon.Index, baris].Value = diskonPercent.DoubleValue == 0 ? diskonRp.DecimalValue * (decimal)jumlhDbl.DoubleValue : diskonRp.DecimalValue;
+            dgBeli[c_diskon.Index, baris].Value = diskon;
             dgBeli[c_diskon_p.Index, baris].Value = diskonPercent.DoubleValue;
             dgBeli[c_ppn.Index, baris].Value = ppn;
 
@@ -533,7 +534,7 @@ namespace SoftwareApotek.Forms.Pembelian
                     // stored 10 becomes 0.1.
                     dgBeli[c_diskon_p.Index, baris].Value = det.diskon_p / 100;
                     dgBeli[c_expired.Index, baris].Value = det.expired;
-                    dgBeli[cstokl.Index, baris].Value = "Toko";
+                    dgBeli[cstokl.Index, baris].Value = det.lokasi;
                 }
                 // The save path tests this exact text to choose Update+Insert, so any change to
                 // the label wording must match simpanBtn_Click.
@@ -592,6 +593,8 @@ namespace SoftwareApotek.Forms.Pembelian
         /// </summary>
         private void dgBeli_DoubleClick(object sender, EventArgs e)
         {
+            // The quantity cell's double-click is UbahItems' alone (dgBeli_CellDoubleClick).
+            if (dgBeli.CurrentCell.ColumnIndex == c_qty.Index) return;
             var rows = dgBeli.CurrentCell.RowIndex;
             kodeBrgTxt.Text = dgBeli[c_kodebrg.Index, rows].Value.ToString();
             Cari();
