@@ -66,7 +66,7 @@ namespace SoftwareApotek.Class
         public bool Sukses { get; set; }
         /// <summary>
         /// Runs on the caller's connection, so any transaction belongs to the caller. Detail rows
-        /// are saved and stok goes down by the lines built below; no stock-card row is written here.
+        /// are saved, and the lines built below go on the shop stock card and take stok down.
         /// </summary>
         public void Insert(tb_pakai tb_pakai, MySqlConnection con)
         {
@@ -99,6 +99,9 @@ namespace SoftwareApotek.Class
                     }
 
                 }
+                // The card rows go in as StokClass.InsertStokSync writes them, but synchronously:
+                // waiting on that task from the screen's thread would never end.
+                con.Execute("INSERT INTO tb_kartu_stok SET kode_barang=@kode_barang,no_nota=@no_nota,tanggal=@tanggal,transaksi=@transaksi,harga_beli=@harga_beli,masuk=@masuk,keluar=@keluar", list);
                 barangClass.UpdateStokKeluar(list, con);
             }
               

@@ -7,6 +7,8 @@ using System.Transactions;
 using MySqlConnector;
 using SoftwareApotek.Class;
 using SoftwareApotek.Forms.ImporEkspor;
+using SoftwareApotek.Forms.Stok;
+using Syncfusion.Windows.Forms.Tools;
 using Xunit;
 
 /// <summary>Jobs 10-12 and the item export/import: stock moves, personal use, stock analysis.</summary>
@@ -77,6 +79,7 @@ public class PersediaanTests
 
         Assert.Matches("^" + (300 + DateTime.Now.Year % 100) + @"-\d{5}$", no);
         Assert.Equal(8, Db.Stok(kode));
+        Assert.Equal(-2, Db.Get<double>("select keluar from tb_kartu_stok where no_nota=@no and kode_barang=@kode and transaksi='Pribadi'", new { no, kode }));
         Assert.Equal(2200m, grand);
         Assert.Equal(21.2m, Db.Get<decimal>("select pembulatan from tb_pakai where no_nota=@no", new { no }));
         Assert.Equal(1268m, Db.Get<decimal>("select laba from tb_pakai_detail where no_nota=@no", new { no }));
@@ -96,14 +99,22 @@ public class PersediaanTests
         Assert.NotNull(Row(cls.GetAnalisaStok("", "", 600).Result));
         Assert.Null(Row(cls.GetAnalisaStok("", "", 601).Result));
 
-        Assert.Equal(10, cls.cariBarang(kode).stok); // what the adjustment screen shows as current
-        using (var scope = new TransactionScope())
-        using (var con = new MySqlConnection(VarGlobal.Constring))
+        // double-clicking Stok, then Stok Gudang, opens the adjustment screen; the count is saved on that location's card
+        void Sesuaikan(string lokasi, double hitung, double sekarang)
         {
-            new StokClass().UpdateStokMaster(kode, 7, con);
-            scope.Complete();
+            using var form = new PenyesuaianStokForm { lokasi = lokasi, kodeBarang = kode };
+            Screen.Call(form, "PenyesuaianStokForm_Load", null, EventArgs.Empty);
+            Assert.Equal(sekarang, Screen.Field<DoubleTextBox>(form, "stokSaatIni").DoubleValue);
+            Screen.Field<DoubleTextBox>(form, "opnameDbl").DoubleValue = hitung;
+            using (Screen.AnswerYes()) Screen.Call(form, "SimpanBtn_Click", null, EventArgs.Empty);
         }
+        string nota = DateTime.Today.ToString("yyMMdd") + "-" + kode;
+        Sesuaikan("Toko", 7, 10);
         Assert.Equal(7.0, Row(cls.GetAnalisaStok(kode, "", 0, "").Result)["stok"]);
+        Assert.Equal(-3, Db.Get<double>("select keluar from tb_kartu_stok where no_nota=@nota", new { nota }));
+        Sesuaikan("Gudang", 8, 5);
+        Assert.Equal((7, 8), (Db.Stok(kode), Db.Stok(kode, "stok_gudang")));
+        Assert.Equal(3, Db.Get<double>("select masuk from tb_kartu_stok_gd where no_nota=@nota", new { nota }));
     }
 
     [Fact]

@@ -203,7 +203,7 @@ public class AnalisaStokForm : SfForm
     {
         if (e.KeyCode == Keys.Return)
         {
-            await this.GetAnalisa(cariBrgTxt.Text);
+            await this.GetAnalisa(cariBrgTxt.Text, "", 0, comboBox1.Text);
         }
     }
 
@@ -355,8 +355,7 @@ public class AnalisaStokForm : SfForm
     }
 
     /// <summary>
-    /// Every keystroke reloads the grid; Enter in cariBrgTxt_KeyDown reloads again without the
-    /// database filter.
+    /// Every keystroke reloads the grid; Enter in cariBrgTxt_KeyDown reloads it again.
     /// </summary>
     private async void cariBrgTxt_TextChanged(object sender, EventArgs e)
     {
@@ -430,7 +429,8 @@ public class AnalisaStokForm : SfForm
             decimal h3 = Convert.ToDecimal(dgBarang[ch3.Index, row].Value);
             decimal h4 = Convert.ToDecimal(dgBarang[ch4.Index, row].Value);
 
-            using (MySqlConnection con = new MySqlConnection(VarGlobal.Constring))
+            // The chosen database, by the rule GetAnalisaStok lists it with.
+            using (MySqlConnection con = new MySqlConnection(comboBox1.Text == "Database 1" || string.IsNullOrEmpty(comboBox1.Text) ? VarGlobal.Constring : VarGlobal.Constring2))
             {
                 string kode = dgBarang[c_kode_barang.Index, row].Value.ToString();
                 try

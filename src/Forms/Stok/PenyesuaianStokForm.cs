@@ -108,11 +108,20 @@ namespace SoftwareApotek.Forms.Stok
                 {
                     try
                     {
-                        // The adjustment goes on the stock card, then the counted quantity is
-                        // written as the new stock level, not the difference.
+                        // The adjustment goes on the location's stock card, then the counted
+                        // quantity is written as the new stock level, not the difference. Any
+                        // location but "Toko" is the warehouse, as in cariBarang.
                         conn.Open();
-                        System.Threading.Tasks.Task.Run(() => stokClass.InsertStokSync(kartuStok, conn)).GetAwaiter().GetResult();
-                        stokClass.UpdateStokMaster(kodeBarangTxt.Text, opnameDbl.DoubleValue, conn);
+                        if (lokasi == "Toko")
+                        {
+                            System.Threading.Tasks.Task.Run(() => stokClass.InsertStokSync(kartuStok, conn)).GetAwaiter().GetResult();
+                            stokClass.UpdateStokMaster(kodeBarangTxt.Text, opnameDbl.DoubleValue, conn);
+                        }
+                        else
+                        {
+                            conn.Execute("INSERT INTO tb_kartu_stok_gd SET kode_barang=@kode_barang,no_nota=@no_nota,tanggal=@tanggal,transaksi=@transaksi,harga_beli=@harga_beli,masuk=@masuk,keluar=@keluar", kartuStok);
+                            conn.Execute("update barang set stok_gudang=@stok where kode_barang=@kode", new { stok = opnameDbl.DoubleValue, kode = kodeBarangTxt.Text });
+                        }
 
                         Kutransaksi.Complete();
                         MessageBox.Show("Data Penyesuaian Tersimpan", "Konfirmasi", MessageBoxButtons.OK, MessageBoxIcon.Information);
