@@ -123,8 +123,8 @@ namespace SoftwareApotek.Class
             {
                 string kd = item.kode_barang;
                 int a = kd.Trim().Length;
-                // The padding is capped at 9, 24 and 4 characters, but only kd, bar and qty are
-                // printed, so the padded strings are never used and long values are not cut.
+                // Each value is right-aligned in its column of 9, 24 and 5 characters; a longer
+                // value is not cut.
                 if (a > 9) a = 9;
                 double b = 9 - a;
                 string spas = new(' ', (int)Math.Round(b));
@@ -144,7 +144,7 @@ namespace SoftwareApotek.Class
                 string spas3 = new(' ', (int)Math.Round(b3));
                 string q = spas3 + qty;
 
-                printer.Append(kd + bar + qty);
+                printer.Append(kdg + br + q);
 
 
             }

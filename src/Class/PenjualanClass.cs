@@ -60,8 +60,8 @@ namespace SoftwareApotek.Class
                         keluar = item.jumlah
                     };
                     // Each sold line goes out as keluar with masuk 0, so the stock card shows the
-                    // sale as an outflow only.
-                    stokClass.InsertStok(kartuStok, con);
+                    // sale as an outflow only; stok goes down and the item's prices stay.
+                    stokClass.InsertStokMutasi(kartuStok, con);
                 }
             }
                 

@@ -34,6 +34,7 @@ public class PenjualanTests
 
         Assert.Equal(17, Db.Stok(kode));
         Assert.Equal(3, Db.Get<double>("select keluar from tb_kartu_stok where no_nota=@nota and kode_barang=@kode and transaksi='Penjualan'", new { nota, kode }));
+        Assert.Equal(600m, Db.Get<decimal>("select harga_beli_terakhir from barang where kode_barang=@kode and tgl_beli_terakhir is null", new { kode })); // the last purchase stays
 
         // edit: 3 becomes 5, so stock goes from 17 to 15 and the card says 5 went out
         using (var con = Db.Con()) cls.Update(Sale(nota, kode, 5), con);
@@ -86,7 +87,8 @@ public class PenjualanTests
         Assert.Contains("Form D.O", struk);
         Assert.Contains("No Nota   :" + mutasi.no_mutasi, struk);
         Assert.Contains("Tanggal   :05-03-2024 09:30", struk);
-        Assert.Contains(kode + "Item " + kode + "4", struk);
+        Assert.Contains("Kode       Nama Barang     QTY", struk);
+        Assert.Matches(kode + " +Item " + kode + " +4\n", struk); // code, name and quantity in columns
         Assert.Matches(@"Jumlah Item    : +1", struk);
     }
 }
