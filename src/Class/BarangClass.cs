@@ -261,7 +261,7 @@ namespace SoftwareApotek.Class
 
         public void Update(BarangModel barang, MySqlConnection con, MySqlTransaction tr)
         {
-            string sql = @"UPDATE barang SET barcode=@barcode,nama_barang=@nama_barang,satuan=@satuan,harga_pokok_rata2=@harga_pokok_rata2,harga_1=@harga_1,harga_2=@harga_2,harga_3=@harga_3,harga_4=@harga_4,harga_5=@harga_5,min_stok=@min_stok,stok=@stok,is_aktif='Y',lokasi=@lokasi,potongan=@potongan,barang.status=@status WHERE kode_barang=@kode_barang";
+            string sql = @"UPDATE barang SET barcode=@barcode,nama_barang=@nama_barang,satuan=@satuan,harga_1=@harga_1,harga_2=@harga_2,harga_3=@harga_3,harga_4=@harga_4,harga_5=@harga_5,min_stok=@min_stok,is_aktif='Y',lokasi=@lokasi,potongan=@potongan,barang.status=@status WHERE kode_barang=@kode_barang";
             try
             {
                 con.Execute(sql, barang, tr);

@@ -66,6 +66,8 @@ public class MasterTests
         Assert.Contains(cls.GetBarangLimit(nama, false, 0), b => b.kode_barang == kode); // the grid after saving
 
         // Database 2 chosen: Database 1 keeps its row (the insert finds the code taken), Database 2 is updated
+        // and keeps its stock and average cost
+        using (var con = Db.Con(2)) con.Execute("update barang set stok=8,harga_pokok_rata2=14000 where kode_barang=@kode", new { kode });
         using (var con = Db.Con())
         {
             con.Open();
@@ -83,6 +85,7 @@ public class MasterTests
         }
         Assert.Equal(h1, Db.Get<decimal>("select harga_1 from barang where kode_barang=@kode", new { kode }));
         Assert.Equal(Cut(20000, pot), Db.Get<decimal>("select harga_1 from barang where kode_barang=@kode", new { kode }, 2));
+        Assert.Equal((8.0, 14000m), (Db.Stok(kode, "stok", 2), Db.Get<decimal>("select harga_pokok_rata2 from barang where kode_barang=@kode", new { kode }, 2)));
 
         // the screen, Database 1 chosen: the search lists only the matching items, with their Harga Beli;
         // loading an item (grid click, F7 lookup) fills every field the save writes

@@ -118,18 +118,12 @@ namespace SoftwareApotek.Forms.ImporEkspor
                                 status = Ambil(rec, "status")
                             };
 
-                            BarangModel lama = con.QueryFirstOrDefault<BarangModel>(
-                                "select stok,harga_pokok_rata2 from barang where kode_barang=@kode", new { kode }, tr);
-                            if (lama == null)
+                            if (con.ExecuteScalar<int>("select count(*) from barang where kode_barang=@kode", new { kode }, tr) == 0)
                             {
-                                barang.stok = 0;
-                                barang.harga_pokok_rata2 = 0;
                                 barangClass.Insert(barang, con, tr);
                             }
                             else
                             {
-                                barang.stok = lama.stok;
-                                barang.harga_pokok_rata2 = lama.harga_pokok_rata2;
                                 barangClass.Update(barang, con, tr);
                             }
                             jumlah++;
