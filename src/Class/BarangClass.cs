@@ -151,7 +151,7 @@ namespace SoftwareApotek.Class
             return barang;
 
         }
-        private int CariKode(string kodeBarang, MySqlConnection conn, MySqlTransaction tr)
+        public int CariKode(string kodeBarang, MySqlConnection conn, MySqlTransaction tr)
         {
 
             var hasil = conn.ExecuteScalar<int>(@"Select count(*) from barang where kode_barang=@kodeBarang", new { kodeBarang }, tr);

@@ -118,7 +118,7 @@ namespace SoftwareApotek.Forms.ImporEkspor
                                 status = Ambil(rec, "status")
                             };
 
-                            if (con.ExecuteScalar<int>("select count(*) from barang where kode_barang=@kode", new { kode }, tr) == 0)
+                            if (barangClass.CariKode(kode, con, tr) == 0)
                             {
                                 barangClass.Insert(barang, con, tr);
                             }
