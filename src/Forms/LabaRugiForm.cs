@@ -276,10 +276,10 @@ namespace SoftwareApotek.Forms
             decimal decpersediaan_awal = 0;
             using (MySqlConnection conn = new MySqlConnection(VarGlobal.Constring))
             {
-                // Sums opening-stock entries from the stock card, valued at purchase price times
-                // quantity received.
+                // Sums opening-stock entries from the shop (tb_kartu_stok) and warehouse
+                // (tb_kartu_stok_gd) stock cards, valued at purchase price times quantity received.
                 string query1 = "select sum(harga_beli*masuk) \r\n                from tb_kartu_stok where transaksi='Stok Awal'";
-                string query2 = "select sum(harga_beli*masuk) \r\n                from tb_kartu_stok where transaksi='Stok Awal'";
+                string query2 = "select sum(harga_beli*masuk) \r\n                from tb_kartu_stok_gd where transaksi='Stok Awal'";
                 decimal dec1 = conn.ExecuteScalar<decimal>(query1);
                 decimal dec2 = conn.ExecuteScalar<decimal>(query2);
                 decpersediaan_awal = dec1 + dec2;

@@ -58,5 +58,13 @@ public class LaporanTests
         Hitung();
         Assert.Equal(1, rg.Getlaporan(y).Rows.Count);
         Assert.Equal(beli0 + 6000, (decimal)rg.Getlaporan(y).Rows[0]["pembelian_bersih"]);
+
+        // opening stock: 2 x 1000 on the shop card and 1 x 1000 on the warehouse card, each counted once
+        decimal awal0 = rg.GetPersediaanAwal(y);
+        using (var con = Db.Con())
+            foreach (var (kartu, masuk) in new[] { ("tb_kartu_stok", 2), ("tb_kartu_stok_gd", 1) })
+                con.Execute("insert into " + kartu + " set kode_barang=@kode, no_nota=@kode, tanggal=now(), transaksi='Stok Awal', harga_beli=1000, masuk=@masuk", new { kode, masuk });
+        Hitung();
+        Assert.Equal(awal0 + 3000, (decimal)rg.Getlaporan(y).Rows[0]["persediaan_awal"]);
     }
 }
