@@ -25,7 +25,7 @@ public class Biaya
                 kd_operator = biaya.kd_operator,
                 total_biaya = biaya.total_biaya
             }, trans);
-            int sid = connection.ExecuteScalar<int>(@"Select max(id_biaya) from tb_biaya", null, trans);
+            int sid = connection.ExecuteScalar<int>(@"Select Last_Insert_id()", null, trans);
 
             var sql2 = @"insert into tb_biaya_detail set id_biaya=@id_biaya,
                             keterangan=@keterangan,jumlah=@jumlah";

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using Newtonsoft.Json;
+using Dapper;
 using SoftwareApotek.Class;
 using Xunit;
 
@@ -28,6 +29,22 @@ public class SettingTests
         Assert.ThrowsAny<Exception>(() => biaya.insert(new tb_biaya { tanggal = DateTime.Today, total_biaya = 1,
             details = new List<detail_biaya> { new detail_biaya { keterangan = new string('x', 300), jumlah = 1 } } }));
         Assert.Equal(headers, Db.Get<int>("select count(*) from tb_biaya"));
+
+        // another client's header is committed after this save stored its own: the lines keep this save's header
+        string ket2 = Db.Code("Air ");
+        using (var lain = Db.Con())
+        {
+            lain.Open();
+            var tr = lain.BeginTransaction();
+            lain.Execute("select id_biaya from tb_biaya where id_biaya >= (select max(id_biaya) from tb_biaya) for update", null, tr); // this save waits behind it
+            var simpan = System.Threading.Tasks.Task.Run(() => biaya.insert(new tb_biaya { tanggal = DateTime.Today, kd_operator = "1", total_biaya = 50,
+                details = new List<detail_biaya> { new detail_biaya { keterangan = ket2, jumlah = 50 } } }));
+            System.Threading.Thread.Sleep(1000);
+            lain.Execute("insert into tb_biaya set tanggal=curdate(), total_biaya=7", null, tr);
+            tr.Commit();
+            simpan.Wait();
+        }
+        Assert.Equal(50m, Db.Get<decimal>("select total_biaya from tb_biaya where id_biaya=(select id_biaya from tb_biaya_detail where keterangan=@ket2)", new { ket2 }));
     }
 
     [Fact]
