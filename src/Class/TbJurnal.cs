@@ -26,9 +26,8 @@ namespace SoftwareApotek.Class
         {
             var sql = @"insert tb_jurnal set tanggal=@tanggal,no_referensi=@no_referensi,no_akun=@no_akun,
    debet=@debet,kredit=@kredit,transaksi=@transaksi";
-            // The command is sent without the trans argument, so these rows are not enlisted in a
-            // caller's transaction.
-            con.Execute(sql, _Jurnals);
+            // A caller's open transaction is passed on, so these rows commit or roll back with it.
+            con.Execute(sql, _Jurnals, trans);
         }
     }
 }

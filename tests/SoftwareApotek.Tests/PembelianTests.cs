@@ -151,6 +151,18 @@ public class PembelianTests
         Assert.Equal(new[] { 20000m, 21070m }, hutang.DataAngsuran(no).Select(x => x.jumlah_bayar).OrderBy(x => x));
         Assert.Equal(41070m, Db.Get<decimal>("select sum(kredit) from tb_jurnal where no_referensi=@no and transaksi='bayar_hutang' and no_akun='1.111'", new { no }));
         Assert.Equal(41070m, Db.Get<decimal>("select sum(debet) from tb_jurnal where no_referensi=@no and transaksi='bayar_hutang' and no_akun='2-101'", new { no }));
+
+        // journal lines written in a caller's transaction roll back with it
+        using (var con = Db.Con())
+        {
+            con.Open();
+            using (var tr = con.BeginTransaction())
+            {
+                new TbJurnal().Insert(new List<tb_jurnal> { new tb_jurnal { no_akun = dari, tanggal = DateTime.Today, debet = 1, no_referensi = no, transaksi = "batal" } }, con, tr);
+                tr.Rollback();
+            }
+        }
+        Assert.Equal(0, Db.Get<int>("select count(*) from tb_jurnal where no_referensi=@no and transaksi='batal'", new { no }));
     }
 
     // HistoryReturBeli_Load: its only data-class call; the two procedures it calls are in StokTests
