@@ -83,8 +83,7 @@ namespace SoftwareApotek.Class
                 {
                     try
                     {
-                        MyRecord = cn.Execute(sql, dataOperator);
-                        Pesan = "Data Operator Sudah Tersimpan ";
+                        cn.Execute(sql, dataOperator);
                     }
                     catch (MySqlException s)
                     {
@@ -173,7 +172,6 @@ namespace SoftwareApotek.Class
                     try
                     {
                         cn2.Execute("update tb_operator SET hapus='Y' WHERE no_karyawan=@no", new { no = integerValue });
-                        Pesan = "Data Karyawan Berhasil Di Hapus";
                     }
                     catch (MySqlException s)
                     {

@@ -175,5 +175,13 @@ public class MasterTests
         cls.Hapus(no);
         Assert.Null(cls.GetOperator(no));
         Assert.Equal("Y", Db.Get<string>("select hapus from tb_operator where no_karyawan=@no", new { no }, 2));
+
+        // Database 1 not reachable while Database 2 is: the save and the delete report the failure
+        VarGlobal.Constring = Db.Cs("toko_syvotor_tidak_ada");
+        Assert.Equal(0, cls.Insert(new tb_operator { no_karyawan = no, nama = "Kasir " + no, divisi = "KASIR", password = "12345" }));
+        Assert.StartsWith("Tidak Bisa Tersimpan", cls.Pesan);
+        cls.Hapus(no);
+        Assert.StartsWith("Data Karyawan GAGAL", cls.Pesan);
+        Db.Use();
     }
 }

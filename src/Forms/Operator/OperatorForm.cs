@@ -118,6 +118,7 @@ namespace SoftwareApotek.Forms.Operator
             m.ShowInTaskbar = false;
             m.ShowDialog();
             no_karyawan.Text = m.no_karyawan;
+            m.Dispose();
             cari();
             namaTxt.Focus();
         }
