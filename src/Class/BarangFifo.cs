@@ -31,8 +31,8 @@ namespace SoftwareApotek.Class
 
         /// <summary>
         /// Draws qty from batches with remaining stock in id order, so the oldest batch is used
-        /// first. It writes without a transaction, and it reads past the end of the list when the
-        /// batches together hold less than qty.
+        /// first. It writes without a transaction; when the batches together hold less than qty,
+        /// it empties them all and leaves the rest undrawn.
         /// </summary>
         public void AmbilFiFo(string kodbrg, double qty, MySqlConnection con)
         {
@@ -43,7 +43,7 @@ namespace SoftwareApotek.Class
             var sisa = 0.0;
             var i = 0;
             var id = 0L;
-            while (qty > 0)
+            while (qty > 0 && i < brg.Count)
             {
                 id = brg[i].id;
                 sisa = brg[i].sisa;

@@ -157,9 +157,8 @@ namespace SoftwareApotek.Forms
 
                 try
                 {
+                    // Database 1 commits only after Database 2 has saved the same transfer, below.
                     m.simpan(tb, epf, tx1);
-                    tx1.Commit();
-                    epf.Close();
                 }
                 catch (Exception d)
                 {
@@ -167,15 +166,14 @@ namespace SoftwareApotek.Forms
                     tx1.Rollback();
                     MessageBox.Show("Mutasi Tidak Tersimpan " + d.Message, "Tidak Tersimpan");
                     epf.Close();
+                    return;
                 }
 
 
-            }
-
-            using (MySqlConnector.MySqlConnection epf = new MySqlConnector.MySqlConnection(VarGlobal.Constring2))
+            using (MySqlConnector.MySqlConnection epf2 = new MySqlConnector.MySqlConnection(VarGlobal.Constring2))
             {
-                epf.Open();
-                var tx1 = epf.BeginTransaction();
+                epf2.Open();
+                var tx2 = epf2.BeginTransaction();
 
                 // Header fields are set again from the same controls, and noMutasitxt still holds
                 // the number from the first save.
@@ -200,8 +198,10 @@ namespace SoftwareApotek.Forms
 
                 try
                 {
-                    m.simpan(tb, epf, tx1);
+                    m.simpan(tb, epf2, tx2);
+                    tx2.Commit();
                     tx1.Commit();
+                    epf2.Close();
                     epf.Close();
                     // Clears the grid only after both saves have read it. noMutasitxt is left
                     // alone, so GetCetak can still find the note.
@@ -211,13 +211,18 @@ namespace SoftwareApotek.Forms
                 }
                 catch (Exception d)
                 {
+                    // Neither database keeps the transfer, and the grid stays for another try.
                     Log.Error(d.Message);
+                    tx2.Rollback();
                     tx1.Rollback();
                     MessageBox.Show("Form D.O Tidak Tersimpan " + d.Message, "Tidak Tersimpan");
+                    epf2.Close();
                     epf.Close();
+                    return;
                 }
 
 
+            }
             }
             GetCetak();
         }

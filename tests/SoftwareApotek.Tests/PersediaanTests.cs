@@ -53,6 +53,39 @@ public class PersediaanTests
             using (var tr = con.BeginTransaction())
                 Assert.Equal(int.Parse(no.Substring(6)) + 1, int.Parse(m.noMutasi(tgl, con, tr).Substring(6)));
         }
+
+        // the screen keeps the transfer in neither database when either save fails, and keeps its lines
+        string kode2 = Db.Code("M");
+        Db.Item(kode2, 10, both: true);
+        void Simpan(DateTime tanggal, string db1, string db2)
+        {
+            using var form = new SoftwareApotek.Forms.MutasiForm();
+            Screen.Call(form, "MutasiForm_Load", null, EventArgs.Empty);
+            Screen.Field<System.Windows.Forms.DateTimePicker>(form, "dateTimePicker1").Value = tanggal;
+            Screen.Field<System.Windows.Forms.Control>(form, "kodebrg").Text = kode2;
+            Screen.Field<System.Windows.Forms.Control>(form, "namabrg").Text = "Item " + kode2;
+            Screen.Field<DoubleTextBox>(form, "qtydbl").DoubleValue = 3;
+            Screen.Call(form, "button1_Click", null, EventArgs.Empty);
+            (VarGlobal.Constring, VarGlobal.Constring2) = (db1, db2);
+            try { using (Screen.AnswerYes()) Screen.Call(form, "button2_Click", null, EventArgs.Empty); }
+            finally { Db.Use(); }
+            Assert.Equal(1, Screen.Field<System.Windows.Forms.DataGridView>(form, "dataGridView1").RowCount);
+        }
+        Simpan(tgl, Db.Cs("toko_syvotor"), Db.Cs("information_schema"));
+        // Database 1 already holds the number the screen draws next, in a month of its own
+        var lama = new DateTime(2001, 1, 15);
+        string ada;
+        using (var con = Db.Con())
+        {
+            con.Open();
+            using (var tr = con.BeginTransaction()) ada = m.noMutasi(lama, con, tr);
+            ada = lama.ToString("yyyyMM") + (int.Parse(ada.Substring(6)) + 1).ToString("00000");
+            Dapper.SqlMapper.Execute(con, "INSERT INTO tb_mutasi SET no_mutasi=@ada, tgl_mutasi=@lama", new { ada, lama });
+        }
+        try { Simpan(lama, Db.Cs("toko_syvotor"), Db.Cs("toko_syvotor2")); }
+        finally { using (var con = Db.Con()) Dapper.SqlMapper.Execute(con, "DELETE FROM tb_mutasi WHERE no_mutasi=@ada", new { ada }); }
+        for (int db = 1; db <= 2; db++)
+            Assert.Equal((10.0, 5.0), (Db.Stok(kode2, "stok", db), Db.Stok(kode2, "stok_gudang", db)));
     }
 
     // PemakaianForm.simpanBtn_Click; totals as HitungTotal makes them (10% discount, rounded to 50)

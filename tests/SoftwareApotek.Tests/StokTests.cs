@@ -173,6 +173,10 @@ public class StokTests
             fifo.AmbilFiFo(kode, 8, con);
             Assert.Equal(new double[] { 0, 8 }, Sisa());
             Assert.Equal(new double[] { 10, 2 }, con.Query<double>("select qty_keluar from barang_fifo where kode_barang=@kode order by id", new { kode }));
+            // more than the batches hold empties them; an item with no batch draws nothing
+            fifo.AmbilFiFo(kode, 20, con);
+            Assert.Equal(new double[] { 0, 0 }, Sisa());
+            fifo.AmbilFiFo(Db.Code("F"), 1, con);
         }
         // the day totals of purchases and sales are read from Database 1 (the method keeps them to itself)
         new HistoryPersediaan().UpateStok(DateTime.Today);
