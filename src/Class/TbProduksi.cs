@@ -50,9 +50,9 @@ namespace SoftwareApotek.Class
                 {
                     int f2 = int.Parse(nobaru.Substring(nobaru.Length - 5, 5)) + 1;
                     var no = "";
-                    // At 10000 the sequence falls back to an unpadded "1", which sorts below
+                    // Past 99999 the sequence falls back to an unpadded "1", which sorts below
                     // existing ids under max().
-                    if (f2 < 10000)
+                    if (f2 < 100000)
                     {
                         no = ("0000" + f2.ToString()).Substring(("0000" + f2.ToString()).Length - 5, 5);
                     }

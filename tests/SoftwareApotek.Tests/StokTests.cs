@@ -74,6 +74,14 @@ public class StokTests
             Assert.Equal(11, Db.Stok(gudang, "stok_gudang", db));
             Assert.Equal(6, Db.Get<double>("select masuk from tb_kartu_stok_gd where no_nota=@id", new { id }, db));
         }
+        // the id after the year's 9999th keeps its five digits (rolled back)
+        using (new System.Transactions.TransactionScope())
+        using (var con = Db.Con())
+        {
+            con.Open();
+            con.Execute("insert into tb_produksi set id_produksi=@id, tanggal=now()", new { id = (400 + Yy) + "-09999" });
+            Assert.Equal((400 + Yy) + "-10000", new TbProduksi().NoProduksi(con));
+        }
     }
 
     [Fact]
