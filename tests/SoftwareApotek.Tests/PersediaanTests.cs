@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Transactions;
+using System.Windows.Forms;
 using MySqlConnector;
 using SoftwareApotek.Class;
 using SoftwareApotek.Forms.ImporEkspor;
@@ -148,6 +150,45 @@ public class PersediaanTests
         Sesuaikan("Gudang", 8, 5);
         Assert.Equal((7, 8), (Db.Stok(kode), Db.Stok(kode, "stok_gudang")));
         Assert.Equal(3, Db.Get<double>("select masuk from tb_kartu_stok_gd where no_nota=@nota", new { nota }));
+
+        // the screen: an edited Harga 5 is saved, the stock card buttons do nothing on an empty grid,
+        // and the OWNER deletes the last row shown
+        using var form = new AnalisaStokForm();
+        var grid = Screen.Field<DataGridView>(form, "dgBarang");
+        void Cari(string teks, int baris)
+        {
+            Screen.Field<Control>(form, "cariBrgTxt").Text = teks;
+            for (int i = 0; i < 200 && grid.RowCount != baris; i++) Thread.Sleep(50);
+            Assert.Equal(baris, grid.RowCount);
+        }
+        Cari(kode, 1);
+        grid.CurrentCell = grid[Screen.Field<DataGridViewColumn>(form, "charga_5").Index, 0];
+        Screen.Field<CheckBoxAdv>(form, "chkRubahHarga").Checked = true;
+        using (Screen.AnswerYes()) grid.CurrentCell.Value = 2500m;
+        Assert.Equal(2500m, Db.Get<decimal>("select harga_5 from barang where kode_barang=@kode", new { kode }));
+        Cari("tidak ada " + kode, 0);
+        Screen.Call(form, "kartuStokBtn_Click", null, EventArgs.Empty);
+        Screen.Call(form, "sfButton1_Click_1", null, EventArgs.Empty);
+        Cari(kode, 1);
+        grid.CurrentCell = grid[0, 0];
+        var (divisi, sinkron) = (VarGlobal.Divisi, new Sinkron());
+        VarGlobal.Divisi = "OWNER";
+        SynchronizationContext.SetSynchronizationContext(sinkron);
+        try { using (Screen.AnswerYes()) Screen.Call(form, "dgBarang_KeyDown", grid, new KeyEventArgs(Keys.Delete)); }
+        finally { SynchronizationContext.SetSynchronizationContext(null); VarGlobal.Divisi = divisi; }
+        Assert.True(sinkron.Selesai.Wait(10000));
+        Assert.Null(sinkron.Galat);
+        Assert.Equal(0, grid.RowCount);
+        Assert.Equal(0, Db.Get<int>("select count(*) from barang where kode_barang=@kode", new { kode }));
+    }
+
+    /// <summary>Runs an async void handler's continuations at once and keeps what it throws.</summary>
+    class Sinkron : SynchronizationContext
+    {
+        public Exception Galat;
+        public readonly ManualResetEventSlim Selesai = new ManualResetEventSlim();
+        public override void Post(SendOrPostCallback d, object state) { try { d(state); } catch (Exception e) { Galat = e; } }
+        public override void OperationCompleted() => Selesai.Set();
     }
 
     [Fact]

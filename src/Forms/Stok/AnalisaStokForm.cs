@@ -64,6 +64,7 @@ public class AnalisaStokForm : SfForm
     private DataGridView dgBarang;
     private Syncfusion.Windows.Forms.Tools.CurrencyTextBox hargaBeliDec;
     private IContainer components = null;
+    private int muat;
     
     public AnalisaStokForm()
     {
@@ -90,6 +91,7 @@ public class AnalisaStokForm : SfForm
     /// </summary>
     private async Task GetAnalisa(string nama = "", string kategori = "", decimal harga = 0, string database = "")
     {
+        int ke = ++muat;
         BarangClass barang = new BarangClass();
         DataTable dt = new DataTable();
         // The query's Task is blocked on with .Result inside a separate started Task, so the wait
@@ -102,6 +104,8 @@ public class AnalisaStokForm : SfForm
         });
         getdata.Start();
         await getdata;
+        // A reload started later has the grid, so typing fast cannot leave older results shown.
+        if (ke != muat) return;
         // Replacing DataSource swaps out the designer BindingSource. Later handlers cast
         // DataSource straight to DataTable, which only works after at least one of these loads has
         // completed.
@@ -224,7 +228,7 @@ public class AnalisaStokForm : SfForm
     {
         cariBrgTxt.Text = "";
         // Setting Text to empty fires cariBrgTxt_TextChanged and starts a second GetAnalisa.
-        // Whichever finishes last decides what the grid shows.
+        // This one starts last, so its filtered rows are what the grid shows.
         await this.GetAnalisa(cariBrgTxt.Text, "", hargaBeliDec.DecimalValue);
     }
 
@@ -344,9 +348,9 @@ public class AnalisaStokForm : SfForm
 
     private void kartuStokBtn_Click(object sender, EventArgs e)
     {
+        // Uses the current cell's row; an empty grid has none, and no card opens.
+        if (dgBarang.CurrentCell == null) return;
         RptKartuStokForm rptkartu = new RptKartuStokForm();
-        // Uses the current cell's row, so this needs a current cell to exist. An empty grid has
-        // none.
         rptkartu.kodeBarang = dgBarang[c_kode_barang.Index,dgBarang.CurrentCell.RowIndex].Value.ToString() ;
         rptkartu.namaBarang = dgBarang[c_namabarang.Index, dgBarang.CurrentCell.RowIndex].Value.ToString();
         rptkartu.ShowInTaskbar = false;
@@ -369,7 +373,7 @@ public class AnalisaStokForm : SfForm
         // key is checked.
         if (VarGlobal.Divisi.ToUpper() != "OWNER") return;
 
-        if (e.KeyCode == Keys.Delete)
+        if (e.KeyCode == Keys.Delete && dgBarang.CurrentCell != null)
         {
             DialogResult dr;
 
@@ -399,10 +403,9 @@ public class AnalisaStokForm : SfForm
                 }
 
                 // The reload uses only the search text, not the selected database. Afterwards
-                // focus goes back to the same row and column index. If the deleted row was the
-                // last one, that index is now out of range.
+                // focus goes back to the same row and column index, when that row still exists.
                 await this.GetAnalisa(cariBrgTxt.Text);
-                dgBarang.CurrentCell = dgBarang[col, row];
+                if (row < dgBarang.RowCount) dgBarang.CurrentCell = dgBarang[col, row];
             }
         }
     }
@@ -422,12 +425,13 @@ public class AnalisaStokForm : SfForm
         {
             int row = dgBarang.CurrentCell.RowIndex;
             int col = dgBarang.CurrentCell.ColumnIndex;
-            // Harga 1 to 4 are all read from the current row and written together, so editing one
-            // price also resaves the other three. Harga 5 is not part of the update.
+            // Harga 1 to 5 are all read from the current row and written together, so editing one
+            // price also resaves the other four.
             decimal h1 = Convert.ToDecimal(dgBarang[ch1.Index, row].Value);
             decimal h2 =Convert.ToDecimal( dgBarang[ch2.Index, row].Value);
             decimal h3 = Convert.ToDecimal(dgBarang[ch3.Index, row].Value);
             decimal h4 = Convert.ToDecimal(dgBarang[ch4.Index, row].Value);
+            decimal h5 = Convert.ToDecimal(dgBarang[charga_5.Index, row].Value);
 
             // The chosen database, by the rule GetAnalisaStok lists it with.
             using (MySqlConnection con = new MySqlConnection(comboBox1.Text == "Database 1" || string.IsNullOrEmpty(comboBox1.Text) ? VarGlobal.Constring : VarGlobal.Constring2))
@@ -435,8 +439,8 @@ public class AnalisaStokForm : SfForm
                 string kode = dgBarang[c_kode_barang.Index, row].Value.ToString();
                 try
                 {
-                    con.Execute("update barang set harga_1=@h1,harga_2=@h2, harga_3=@h3,harga_4=@h4 where kode_barang=@kode",
-                        new { @h1 = h1, @h2 = h2, @h3 = h3, @h4 = h4, kode = kode });
+                    con.Execute("update barang set harga_1=@h1,harga_2=@h2, harga_3=@h3,harga_4=@h4,harga_5=@h5 where kode_barang=@kode",
+                        new { @h1 = h1, @h2 = h2, @h3 = h3, @h4 = h4, @h5 = h5, kode = kode });
                     MessageBox.Show("Harga Telah Updated!");
                     
                 }
@@ -456,6 +460,7 @@ public class AnalisaStokForm : SfForm
 
     private void sfButton1_Click_1(object sender, EventArgs e)
     {
+        if (dgBarang.CurrentCell == null) return;
         RptKartuStokForm rptkartu = new RptKartuStokForm();
         rptkartu.kodeBarang = dgBarang[c_kode_barang.Index, dgBarang.CurrentCell.RowIndex].Value.ToString();
         rptkartu.namaBarang = dgBarang[c_namabarang.Index, dgBarang.CurrentCell.RowIndex].Value.ToString();
