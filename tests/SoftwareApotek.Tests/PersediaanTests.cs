@@ -162,6 +162,9 @@ public class PersediaanTests
             Assert.Equal(baris, grid.RowCount);
         }
         Cari(kode, 1);
+        int stok = Screen.Field<DataGridViewColumn>(form, "c_stok").Index;
+        using (Screen.AnswerYes()) Screen.Call(form, "dgBarang_CellDoubleClick", grid, new DataGridViewCellEventArgs(stok, 0));
+        Assert.Equal(7.0, grid[stok, 0].Value); // the adjustment closed unsaved
         grid.CurrentCell = grid[Screen.Field<DataGridViewColumn>(form, "charga_5").Index, 0];
         Screen.Field<CheckBoxAdv>(form, "chkRubahHarga").Checked = true;
         using (Screen.AnswerYes()) grid.CurrentCell.Value = 2500m;

@@ -329,7 +329,7 @@ public class AnalisaStokForm : SfForm
             ps.lokasi = "Toko";
             ps.ShowDialog();
             // The grid cell is overwritten with ps.stokBaru whatever result the dialog closed
-            // with.
+            // with; unsaved, that is the stock the dialog showed.
             dgBarang[e.ColumnIndex, e.RowIndex].Value = ps.stokBaru;
 
         }

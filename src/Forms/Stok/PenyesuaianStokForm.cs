@@ -65,6 +65,7 @@ namespace SoftwareApotek.Forms.Stok
             // Only the exact string "Toko" selects shop stock. Any other value, including null,
             // shows warehouse stock.
             stokSaatIni.DoubleValue = lokasi == "Toko" ? barang.stok : barang.stok_gudang;
+            stokBaru = stokSaatIni.DoubleValue;
             hppDec.DecimalValue = barang.harga_pokok_rata2;
         }
 
