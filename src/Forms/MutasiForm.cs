@@ -169,7 +169,7 @@ namespace SoftwareApotek.Forms
                     return;
                 }
 
-
+            // Still inside the Database 1 connection, whose transaction stays open meanwhile.
             using (MySqlConnector.MySqlConnection epf2 = new MySqlConnector.MySqlConnection(VarGlobal.Constring2))
             {
                 epf2.Open();
