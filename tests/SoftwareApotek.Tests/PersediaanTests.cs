@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Transactions;
+using System.Windows.Forms;
 using MySqlConnector;
 using SoftwareApotek.Class;
 using SoftwareApotek.Forms.ImporEkspor;
@@ -53,6 +55,39 @@ public class PersediaanTests
             using (var tr = con.BeginTransaction())
                 Assert.Equal(int.Parse(no.Substring(6)) + 1, int.Parse(m.noMutasi(tgl, con, tr).Substring(6)));
         }
+
+        // the screen keeps the transfer in neither database when either save fails, and keeps its lines
+        string kode2 = Db.Code("M");
+        Db.Item(kode2, 10, both: true);
+        void Simpan(DateTime tanggal, string db1, string db2)
+        {
+            using var form = new SoftwareApotek.Forms.MutasiForm();
+            Screen.Call(form, "MutasiForm_Load", null, EventArgs.Empty);
+            Screen.Field<System.Windows.Forms.DateTimePicker>(form, "dateTimePicker1").Value = tanggal;
+            Screen.Field<System.Windows.Forms.Control>(form, "kodebrg").Text = kode2;
+            Screen.Field<System.Windows.Forms.Control>(form, "namabrg").Text = "Item " + kode2;
+            Screen.Field<DoubleTextBox>(form, "qtydbl").DoubleValue = 3;
+            Screen.Call(form, "button1_Click", null, EventArgs.Empty);
+            (VarGlobal.Constring, VarGlobal.Constring2) = (db1, db2);
+            try { using (Screen.AnswerYes()) Screen.Call(form, "button2_Click", null, EventArgs.Empty); }
+            finally { Db.Use(); }
+            Assert.Equal(1, Screen.Field<System.Windows.Forms.DataGridView>(form, "dataGridView1").RowCount);
+        }
+        Simpan(tgl, Db.Cs("toko_syvotor"), Db.Cs("information_schema"));
+        // Database 1 already holds the number the screen draws next, in a month of its own
+        var lama = new DateTime(2001, 1, 15);
+        string ada;
+        using (var con = Db.Con())
+        {
+            con.Open();
+            using (var tr = con.BeginTransaction()) ada = m.noMutasi(lama, con, tr);
+            ada = lama.ToString("yyyyMM") + (int.Parse(ada.Substring(6)) + 1).ToString("00000");
+            Dapper.SqlMapper.Execute(con, "INSERT INTO tb_mutasi SET no_mutasi=@ada, tgl_mutasi=@lama", new { ada, lama });
+        }
+        try { Simpan(lama, Db.Cs("toko_syvotor"), Db.Cs("toko_syvotor2")); }
+        finally { using (var con = Db.Con()) Dapper.SqlMapper.Execute(con, "DELETE FROM tb_mutasi WHERE no_mutasi=@ada", new { ada }); }
+        for (int db = 1; db <= 2; db++)
+            Assert.Equal((10.0, 5.0), (Db.Stok(kode2, "stok", db), Db.Stok(kode2, "stok_gudang", db)));
     }
 
     // PemakaianForm.simpanBtn_Click; totals as HitungTotal makes them (10% discount, rounded to 50)
@@ -115,6 +150,48 @@ public class PersediaanTests
         Sesuaikan("Gudang", 8, 5);
         Assert.Equal((7, 8), (Db.Stok(kode), Db.Stok(kode, "stok_gudang")));
         Assert.Equal(3, Db.Get<double>("select masuk from tb_kartu_stok_gd where no_nota=@nota", new { nota }));
+
+        // the screen: an edited Harga 5 is saved, the stock card buttons do nothing on an empty grid,
+        // and the OWNER deletes the last row shown
+        using var form = new AnalisaStokForm();
+        var grid = Screen.Field<DataGridView>(form, "dgBarang");
+        void Cari(string teks, int baris)
+        {
+            Screen.Field<Control>(form, "cariBrgTxt").Text = teks;
+            for (int i = 0; i < 200 && grid.RowCount != baris; i++) Thread.Sleep(50);
+            Assert.Equal(baris, grid.RowCount);
+        }
+        Cari(kode, 1);
+        int stok = Screen.Field<DataGridViewColumn>(form, "c_stok").Index;
+        using (Screen.AnswerYes()) Screen.Call(form, "dgBarang_CellDoubleClick", grid, new DataGridViewCellEventArgs(stok, 0));
+        Assert.Equal(7.0, grid[stok, 0].Value); // the adjustment closed unsaved
+        grid.CurrentCell = grid[Screen.Field<DataGridViewColumn>(form, "charga_5").Index, 0];
+        Screen.Field<CheckBoxAdv>(form, "chkRubahHarga").Checked = true;
+        using (Screen.AnswerYes()) grid.CurrentCell.Value = 2500m;
+        Assert.Equal(2500m, Db.Get<decimal>("select harga_5 from barang where kode_barang=@kode", new { kode }));
+        Cari("tidak ada " + kode, 0);
+        Screen.Call(form, "kartuStokBtn_Click", null, EventArgs.Empty);
+        Screen.Call(form, "sfButton1_Click_1", null, EventArgs.Empty);
+        Cari(kode, 1);
+        grid.CurrentCell = grid[0, 0];
+        var (divisi, sinkron) = (VarGlobal.Divisi, new Sinkron());
+        VarGlobal.Divisi = "OWNER";
+        SynchronizationContext.SetSynchronizationContext(sinkron);
+        try { using (Screen.AnswerYes()) Screen.Call(form, "dgBarang_KeyDown", grid, new KeyEventArgs(Keys.Delete)); }
+        finally { SynchronizationContext.SetSynchronizationContext(null); VarGlobal.Divisi = divisi; }
+        Assert.True(sinkron.Selesai.Wait(10000));
+        Assert.Null(sinkron.Galat);
+        Assert.Equal(0, grid.RowCount);
+        Assert.Equal(0, Db.Get<int>("select count(*) from barang where kode_barang=@kode", new { kode }));
+    }
+
+    /// <summary>Runs an async void handler's continuations at once and keeps what it throws.</summary>
+    class Sinkron : SynchronizationContext
+    {
+        public Exception Galat;
+        public readonly ManualResetEventSlim Selesai = new ManualResetEventSlim();
+        public override void Post(SendOrPostCallback d, object state) { try { d(state); } catch (Exception e) { Galat = e; } }
+        public override void OperationCompleted() => Selesai.Set();
     }
 
     [Fact]

@@ -74,6 +74,14 @@ public class StokTests
             Assert.Equal(11, Db.Stok(gudang, "stok_gudang", db));
             Assert.Equal(6, Db.Get<double>("select masuk from tb_kartu_stok_gd where no_nota=@id", new { id }, db));
         }
+        // the id after the year's 9999th keeps its five digits (rolled back)
+        using (new System.Transactions.TransactionScope())
+        using (var con = Db.Con())
+        {
+            con.Open();
+            con.Execute("insert into tb_produksi set id_produksi=@id, tanggal=now()", new { id = (400 + Yy) + "-09999" });
+            Assert.Equal((400 + Yy) + "-10000", new TbProduksi().NoProduksi(con));
+        }
     }
 
     [Fact]
@@ -173,6 +181,10 @@ public class StokTests
             fifo.AmbilFiFo(kode, 8, con);
             Assert.Equal(new double[] { 0, 8 }, Sisa());
             Assert.Equal(new double[] { 10, 2 }, con.Query<double>("select qty_keluar from barang_fifo where kode_barang=@kode order by id", new { kode }));
+            // more than the batches hold empties them; an item with no batch draws nothing
+            fifo.AmbilFiFo(kode, 20, con);
+            Assert.Equal(new double[] { 0, 0 }, Sisa());
+            fifo.AmbilFiFo(Db.Code("F"), 1, con);
         }
         // the day totals of purchases and sales are read from Database 1 (the method keeps them to itself)
         new HistoryPersediaan().UpateStok(DateTime.Today);
