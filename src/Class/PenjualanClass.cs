@@ -154,15 +154,15 @@ namespace SoftwareApotek.Class
                     // becomes 42, padded to "124-00042".
                     var last = int.Parse(no_baru.Substring(no_baru.Length - 5, 5)) + 1;
                     string no = "";
-                    if (last < 10000)
+                    if (last < 100000)
                     {
                         no = ("0000" + last.ToString()).Substring(("0000" + last.ToString()).Length - 5, 5);// pad left
 
                     }
                     else
                     {
-                        // When the counter reaches 10000 it restarts at 1, and this value is
-                        // written without zero padding.
+                        // Past 99999, which five digits cannot hold, it restarts at 1, and this
+                        // value is written without zero padding.
                         last = 1;
                         no = last.ToString();
                     }
@@ -330,8 +330,22 @@ namespace SoftwareApotek.Class
                 }
 
                 // Rows are matched on kode_barang and no_nota. A line whose item is not already on
-                // the receipt matches no row and is not inserted.
+                // the receipt matches no row, so it is inserted with a stock-card row that the loop
+                // below fills in.
                 con.Execute(sqld, DATAJUAL.detail);
+                foreach (var item in DATAJUAL.detail.Where(d => !tb_Jual_Details2.Any(l => l.kode_barang == d.kode_barang)))
+                {
+                    con.Execute("INSERT INTO tb_jual_detail SET  no_nota=@no_nota, no_resep=@no_resep,kode_barang=@kode_barang,jumlah=@jumlah,harga=@harga,satuan=@satuan,subtotal=@subtotal," +
+                        "harga_pokok=@harga_pokok,subtotal_pokok=@subtotal_pokok,laba=@laba", item);
+                    con.Execute("INSERT INTO tb_kartu_stok SET kode_barang=@kode_barang,no_nota=@no_nota,tanggal=@tanggal,transaksi='Penjualan'", new { item.kode_barang, item.no_nota, tanggal = tgl });
+                }
+                // A line taken off the receipt has had its stock given back above, so its detail
+                // and stock-card rows go as well.
+                foreach (var item in tb_Jual_Details2.Where(l => !DATAJUAL.detail.Any(d => d.kode_barang == l.kode_barang)))
+                {
+                    con.Execute("delete from tb_jual_detail where kode_barang=@kode_barang and no_nota=@no_nota", item);
+                    con.Execute("delete from tb_kartu_stok where kode_barang=@kode_barang and no_nota=@no_nota and transaksi='Penjualan'", item);
+                }
 
                 foreach (var item in DATAJUAL.detail)
                 {

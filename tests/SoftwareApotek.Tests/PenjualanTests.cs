@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
+using System.Transactions;
+using Dapper;
 using SoftwareApotek.Class;
 using Xunit;
 
@@ -41,6 +43,29 @@ public class PenjualanTests
         Assert.Equal(15, Db.Stok(kode));
         Assert.Equal(5, Db.Get<double>("select jumlah from tb_jual_detail where no_nota=@nota", new { nota }));
         Assert.Equal(5, Db.Get<double>("select keluar from tb_kartu_stok where no_nota=@nota and kode_barang=@kode", new { nota, kode }));
+
+        // edit adding a second item writes its line and card; taking it off again removes them and gives its stock back
+        string kode2 = Db.Code("J");
+        Db.Item(kode2, 20);
+        var edit = Sale(nota, kode, 5);
+        edit.detail.Add(new tb_jual_detail { no_nota = nota, kode_barang = kode2, jumlah = 2, harga = 1500, satuan = "PCS", harga_pokok = 600 });
+        using (var con = Db.Con()) cls.Update(edit, con);
+        Assert.Equal((15, 18), (Db.Stok(kode), Db.Stok(kode2)));
+        Assert.Equal(2, Db.Get<double>("select jumlah from tb_jual_detail where no_nota=@nota and kode_barang=@kode2", new { nota, kode2 }));
+        Assert.Equal(2, Db.Get<double>("select keluar from tb_kartu_stok where no_nota=@nota and kode_barang=@kode2", new { nota, kode2 }));
+        using (var con = Db.Con()) cls.Update(Sale(nota, kode, 5), con);
+        Assert.Equal((15, 20), (Db.Stok(kode), Db.Stok(kode2)));
+        Assert.Equal(0, Db.Get<int>("select count(*) from tb_jual_detail where no_nota=@nota and kode_barang=@kode2", new { nota, kode2 }));
+        Assert.Equal(0, Db.Get<int>("select count(*) from tb_kartu_stok where no_nota=@nota and kode_barang=@kode2", new { nota, kode2 }));
+
+        // the 10000th receipt of the year keeps five digits (rolled back)
+        using (new TransactionScope())
+        using (var con = Db.Con())
+        {
+            con.Open();
+            con.Execute("insert into tb_jual set no_nota=@no, tgl_nota=now()", new { no = nota.Substring(0, 4) + "09999" });
+            Assert.Equal(nota.Substring(0, 4) + "10000", cls.NoNota(con));
+        }
 
         var today = DateTime.Today;
         Assert.Contains(cls.Juals(today, today.AddDays(1)), j => j.no_nota == nota && j.nama_konsumen == "UMUM");
