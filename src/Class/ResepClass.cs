@@ -84,17 +84,22 @@ namespace SoftwareApotek.Class
         }
 
         /// <summary>
-        /// HapusResep runs first, in its own transaction, returning reserved stock and flagging the
-        /// header hapus='Y'; the update below then resets hapus to 'N' and reserves stock again for
-        /// the new items.
+        /// HapusResep runs first, inside the same transaction, returning reserved stock and flagging
+        /// the header hapus='Y'; the update below then resets hapus to 'N' and reserves stock again
+        /// for the new items.
         /// </summary>
         public void UpdateResep(tb_resep tb_Resep)
         {
-            // This runs outside the scope below, so if the later save fails, the old items stay
-            // released and the header stays flagged as deleted.
-            HapusResep(tb_Resep.no_resep);
             using (var transaction = new System.Transactions.TransactionScope())
             {
+                // This runs inside the scope, so if the release or the later save fails, the old
+                // items stay reserved and the header is not left flagged as deleted.
+                if (!HapusResep(tb_Resep.no_resep))
+                {
+                    Pesan = "Gagal Simpan Karena stok resep lama tidak kembali";
+                    Saved = false;
+                    return;
+                }
                 using (var vcon = new MySqlConnection(VarGlobal.Constring))
                 {
                     try
@@ -104,10 +109,8 @@ namespace SoftwareApotek.Class
                         vcon.Execute(vSql, tb_Resep);
                         var vSqldetail =
                             "INSERT INTO tb_resep_detail SET no_resep=@no_resep,kode_barang=@kode_barang,jumlah=@jumlah,harga_resep=@harga_resep,subtotal=@subtotal,harga_pokok=@harga_pokok,subtotal_pokok=@subtotal_pokok,laba=@laba";
-                        // Executed once per new item with that item's no_resep; the first run
-                        // removes all old rows and the rest find nothing to delete. With an empty
-                        // details list no delete runs.
-                        vcon.Execute("DELETE from tb_resep_detail WHERE no_resep=@no_resep", tb_Resep.details);
+                        // Removes all old rows, also when the new details list is empty.
+                        vcon.Execute("DELETE from tb_resep_detail WHERE no_resep=@no_resep", tb_Resep);
                         vcon.Execute(vSqldetail, tb_Resep.details);
 
                         var vstok =
@@ -202,9 +205,8 @@ namespace SoftwareApotek.Class
         }
 
         /// <summary>
-        /// awal and akhir are bound but the query does not reference them, so this overload filters
-        /// by name only. nama is treated as a regular expression, and an empty or null name matches
-        /// every row.
+        /// Filters by the date range and by names containing nama as plain text; an empty or null
+        /// name matches every row in the range.
         /// </summary>
         public async Task<DataTable> GetHistoryResep(DateTime awal, DateTime akhir, string nama)
         {
@@ -212,7 +214,7 @@ namespace SoftwareApotek.Class
             using (var con = new MySqlConnection(VarGlobal.Constring))
             {
                 await con.OpenAsync();
-                MySqlCommand command = new MySqlCommand("Select * from tb_resep where hapus='N' and nama_konsumen REGEXP @nama ");
+                MySqlCommand command = new MySqlCommand("Select * from tb_resep where hapus='N' AND tgl between @awal and @akhir and nama_konsumen LIKE CONCAT('%',@nama,'%') ");
                 command.Connection = con;
                 MySqlParameter[] parameters = {
                     new MySqlParameter("awal",awal.ToString("yyyy-MM-dd 00:00")),

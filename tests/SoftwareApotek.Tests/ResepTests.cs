@@ -37,10 +37,21 @@ public class ResepTests
         Assert.Equal(6, Db.Stok(kode, "stok_proses"));
         Assert.Equal(6, Db.Get<double>("select sum(jumlah) from tb_resep_detail where no_resep=@no", new { no }));
 
+        // an update whose save fails (a note longer than its column) leaves the prescription and its reserved stock as they were
+        resep.details[0].jumlah = 8;
+        resep.catatan = string.Concat(Enumerable.Repeat("Diminum 3 x sehari sesudah makan. ", 20));
+        cls.UpdateResep(resep);
+        Assert.False(cls.Saved);
+        Assert.Equal((14, 6), (Db.Stok(kode), Db.Stok(kode, "stok_proses")));
+        Assert.Equal("N", Db.Get<string>("select hapus from tb_resep where no_resep=@no", new { no }));
+        resep.details[0].jumlah = 6;
+        resep.catatan = null;
+
         Assert.Equal(resep.nama_konsumen, cls.CariResep(no.Substring(7)).nama_konsumen);
         Assert.Equal(no, cls.CariResep2(no).no_resep);
         Assert.Single(cls.GetHistoryResep(DateTime.Today, DateTime.Today).Result.Select("no_resep='" + no + "'"));
         Assert.Single(cls.GetHistoryResep(DateTime.Today, DateTime.Today, "Pasien " + kode).Result.Rows.Cast<System.Data.DataRow>());
+        Assert.Empty(cls.GetHistoryResep(DateTime.Today.AddDays(-3), DateTime.Today.AddDays(-2), "Pasien " + kode).Result.Rows.Cast<System.Data.DataRow>());
         Assert.Equal("Item " + kode, cls.GetHistoryDetail(no).Result.Rows[0]["nama_barang"]);
 
         Assert.True(cls.HapusResep(no));
