@@ -45,7 +45,7 @@ CREATE TABLE IF NOT EXISTS tb_konsumen (
   diskon DOUBLE NOT NULL DEFAULT 0,
   alamat VARCHAR(200) NULL,
   keterangan VARCHAR(200) NULL,
-  -- price level H1..H5 (BarangClass.GetHarga); a new customer is not given one by the insert
+  -- price level H1..H5 (BarangClass.GetHarga)
   harga VARCHAR(5) NULL DEFAULT 'H1',
   hapus CHAR(1) NOT NULL DEFAULT 'N'
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;

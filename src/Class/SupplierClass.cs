@@ -22,14 +22,14 @@ namespace SoftwareApotek.Class
 
         public string Pesan { get; set; }
         /// <summary>
-        /// Returns the highest existing code below '999' in text order, without incrementing it. It
-        /// returns null when there are no rows.
+        /// Returns the highest existing code other than '999' in number order, without incrementing
+        /// it. It returns null when there are no rows.
         /// </summary>
         public string KodeBaru()
         {
             string kode = "";
-            // This is a string comparison, so '1000' counts as below '999'.
-            var query = "Select max(kode) from tb_konsumen where kode<'999'";
+            // Ordered as numbers, so '1000' counts as above '998'.
+            var query = "Select kode from tb_konsumen where kode<>'999' order by kode+0 desc limit 1";
             using (var con = new MySqlConnection(VarGlobal.Constring))
             {
                 kode = con.QueryFirstOrDefault<string>(query);

@@ -108,7 +108,7 @@ namespace SoftwareApotek.Forms
 
                // In lookup mode typing can start straight away, since each keystroke refilters the
                // grid.
-               if (cari)cariKons.Focus();
+               if (cari)this.ActiveControl = cariKons;
 
         }
 
@@ -146,7 +146,7 @@ namespace SoftwareApotek.Forms
             modal.harga = comboHarga.Text; 
             modal.diskon = 0;
             konsumen.Insert(modal);
-            MessageBox.Show("Data Konsumen Telah Tersimpan", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
+            MessageBox.Show("Data Konsumen Telah Tersimpan", "Konfirmasi", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
           
             GetKonsumen();
             // FirstDisplayedScrollingRowIndex needs an existing row, so the scroll to the last row
@@ -213,11 +213,12 @@ namespace SoftwareApotek.Forms
             }
             else
             {
-                // KodeBaru must return digits or int.Parse throws. "00" + n keeps the last three
-                // characters, e.g. "009" -> 10 -> "0010" -> "010", and "099" -> 100 -> "00100" ->
-                // "100".
+                // KodeBaru must return digits or int.Parse throws. The code is padded to at least
+                // three digits, e.g. "009" -> 10 -> "010", and "999" -> 1000 -> "1000". 999 is
+                // skipped, as KodeBaru leaves that code out.
                 int MaxProduct = int.Parse(maxProductId) + 1;
-                maxProductId = ("00" + MaxProduct).Substring(("00" + MaxProduct).Length - 3, 3);
+                if (MaxProduct == 999) MaxProduct++;
+                maxProductId = MaxProduct.ToString("000");
             }
 
             kodeText.Text = maxProductId;

@@ -151,6 +151,19 @@ public class MasterTests
         cls.Delete(kode);
         Assert.Empty(cls.GetDataKonsumen(nama));
         Assert.Equal("Y", Db.Get<string>("select hapus from tb_konsumen where kode=@kode", new { kode }));
+
+        // past 998 the next code skips 999 and grows to four digits (rolled back)
+        using (new System.Transactions.TransactionScope())
+        using (var form = new KonsumenForm())
+        {
+            void Ada(string k) { using (var con = Db.Con()) con.Execute("insert ignore into tb_konsumen set kode=@k, nama=@k", new { k }); }
+            Ada("998"); Ada("999");
+            Screen.Call(form, "GetKode");
+            Assert.Equal("1000", Screen.Field<Control>(form, "kodeText").Text);
+            Ada("1000");
+            Screen.Call(form, "GetKode");
+            Assert.Equal("1001", Screen.Field<Control>(form, "kodeText").Text);
+        }
     }
 
     [Fact]
