@@ -132,8 +132,9 @@ namespace SoftwareApotek.Class
                     // "325-00042".
                     int No_Akun = int.Parse(noNota.Substring(noNota.Length - 5, 5)) + 1;
                     string urutakhir = "";
-                    // At 10000 the counter wraps to the unpadded "1", giving "325-1".
-                    if (No_Akun < 10000)
+                    // Past 99999, which five digits cannot hold, the counter wraps to the unpadded
+                    // "1", giving "325-1".
+                    if (No_Akun < 100000)
                     {
                         urutakhir = ("0000" + No_Akun.ToString()).Substring(("0000" + No_Akun.ToString()).Length - 5, 5);
                     }
@@ -187,7 +188,7 @@ namespace SoftwareApotek.Class
                 MySqlParameter[] param = new MySqlParameter[]
                 {
                             new MySqlParameter("awal", awal.ToString("yyyy-MM-dd 00:00")),
-                            new MySqlParameter("akhir", akhir.ToString("yyyy-MM-dd 23:59")),
+                            new MySqlParameter("akhir", akhir.ToString("yyyy-MM-dd 23:59:59")),
                 };
                 cmd.Parameters.AddRange(param);
                 MySqlDataAdapter adapter_query = new MySqlDataAdapter(cmd);

@@ -64,11 +64,11 @@ namespace SoftwareApotek.Forms
             {
                 supplierClass keberadaanKonsumen = new supplierClass();
                 tb_konsumen data = new tb_konsumen();
-                // Name and discount come straight from the stored customer record. Focus then
-                // moves on to item entry.
+                // Name and discount come from the stored customer record, the stored percent
+                // divided by 100 as in the F7 path. Focus then moves on to item entry.
                 data = keberadaanKonsumen.GetKonsumen(this.kodeKonsumenText.Text);
                 this.namaKonsumenText.Text = data.nama;
-                this.diskonDbl.DoubleValue = data.diskon;
+                this.diskonDbl.DoubleValue = data.diskon / 100d;
                 this.kodeBrgTxt.Focus();
             }
         }
@@ -242,6 +242,7 @@ namespace SoftwareApotek.Forms
 
         private void dgBeli_DoubleClick(object sender, EventArgs e)
         {
+            if (dgBeli.CurrentCell == null) return;
             int n = dgBeli.CurrentCell.RowIndex;
             // Double-click moves the row back into the editing boxes and removes it from the grid.
             // To keep it, the user must add it again. A prescription row has no item code, so its
@@ -253,6 +254,7 @@ namespace SoftwareApotek.Forms
             jumlhDbl.DoubleValue = Convert.ToDouble(dgBeli[c_qty.Index, n].Value);
             hargaPokokDec.DecimalValue = Convert.ToDecimal(dgBeli[c_harga_pokok.Index, n].Value);
             dgBeli.Rows.RemoveAt(n);
+            HitungTotal();
             kodeBrgTxt.Focus();
         }
 

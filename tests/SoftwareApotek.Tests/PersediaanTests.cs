@@ -4,8 +4,11 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Transactions;
+using System.Windows.Forms;
+using Dapper;
 using MySqlConnector;
 using SoftwareApotek.Class;
+using SoftwareApotek.Forms;
 using SoftwareApotek.Forms.ImporEkspor;
 using SoftwareApotek.Forms.Stok;
 using Syncfusion.Windows.Forms.Tools;
@@ -84,6 +87,40 @@ public class PersediaanTests
         Assert.Equal(21.2m, Db.Get<decimal>("select pembulatan from tb_pakai where no_nota=@no", new { no }));
         Assert.Equal(1268m, Db.Get<decimal>("select laba from tb_pakai_detail where no_nota=@no", new { no }));
         using (var con = Db.Con()) Assert.Equal(int.Parse(no.Substring(4)) + 1, int.Parse(cls.NoNota(con).Substring(4)));
+        // the 10000th note of the year keeps five digits (rolled back)
+        using (new TransactionScope())
+        using (var con = Db.Con())
+        {
+            con.Open();
+            con.Execute("insert into tb_pakai set no_nota=@n, tgl_nota=now()", new { n = no.Substring(0, 4) + "09999" });
+            Assert.Equal(no.Substring(0, 4) + "10000", cls.NoNota(con));
+        }
+
+        // the screen: Enter on a customer with a 10% discount takes a tenth off; double-clicking a line takes it off the totals, and on an empty grid does nothing
+        using (new TransactionScope())
+        using (var form = new PemakaianForm())
+        {
+            string member = "M" + DateTime.Now.ToString("HHmmssff");
+            using (var con = Db.Con()) con.Execute("insert into tb_konsumen set kode=@member, nama=@member, diskon=10", new { member });
+            var dg = Screen.Field<DataGridView>(form, "dgBeli");
+            Screen.Call(form, "dgBeli_DoubleClick", null, EventArgs.Empty);
+            Screen.Field<Control>(form, "kodeKonsumenText").Text = member;
+            Screen.Call(form, "kodeKonsumenText_KeyDown", null, new KeyEventArgs(Keys.Enter));
+            foreach (var jumlah in new[] { 2.0, 4.0 })
+            {
+                Screen.Field<Control>(form, "kodeBrgTxt").Text = kode;
+                Screen.Field<Control>(form, "namaBrgTxt").Text = "Item " + kode;
+                Screen.Field<CurrencyTextBox>(form, "hargaJualDec").DecimalValue = 1000;
+                Screen.Field<DoubleTextBox>(form, "jumlhDbl").DoubleValue = jumlah;
+                Screen.Call(form, "addBtn_Click", null, EventArgs.Empty);
+            }
+            Assert.Equal((6000m, 600m, 5400m), (Screen.Field<CurrencyTextBox>(form, "totalSubtotaldec").DecimalValue,
+                Screen.Field<CurrencyTextBox>(form, "diskonRpDec").DecimalValue, Screen.Field<CurrencyTextBox>(form, "GrandTotalDec").DecimalValue));
+            dg.CurrentCell = dg.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            Screen.Call(form, "dgBeli_DoubleClick", null, EventArgs.Empty);
+            Assert.Equal((4000m, 400m, 3600m), (Screen.Field<CurrencyTextBox>(form, "totalSubtotaldec").DecimalValue,
+                Screen.Field<CurrencyTextBox>(form, "diskonRpDec").DecimalValue, Screen.Field<CurrencyTextBox>(form, "GrandTotalDec").DecimalValue));
+        }
     }
 
     // AnalisaStokForm: search (GetAnalisa), the Harga Beli filter; PenyesuaianStokForm.SimpanBtn_Click
@@ -122,7 +159,7 @@ public class PersediaanTests
     {
         string kode = Db.Code("E"), path = Path.Combine(Path.GetTempPath(), kode + ".csv");
         Db.Item(kode, 10);
-        using (var con = Db.Con()) Dapper.SqlMapper.Execute(con, "update barang set barcode='899\"1',lokasi='Rak, 2' where kode_barang=@kode", new { kode });
+        using (var con = Db.Con()) con.Execute("update barang set barcode='899\"1',lokasi='Rak, 2' where kode_barang=@kode", new { kode });
         try
         {
             int n = EksporForm.Ekspor(path, 1);
@@ -135,7 +172,7 @@ public class PersediaanTests
             Assert.Equal(0, b.stok);
 
             // a second import updates the item and leaves Database 2's own stock alone
-            using (var con = Db.Con(2)) Dapper.SqlMapper.Execute(con, "update barang set stok=4, harga_1=1 where kode_barang=@kode", new { kode });
+            using (var con = Db.Con(2)) con.Execute("update barang set stok=4, harga_1=1 where kode_barang=@kode", new { kode });
             ImporBarang.Impor(path, 2);
             Assert.Equal(4, Db.Stok(kode, "stok", 2));
             Assert.Equal(1500m, Db.Get<decimal>("select harga_1 from barang where kode_barang=@kode", new { kode }, 2));
