@@ -93,6 +93,7 @@ namespace SoftwareApotek.Forms
                 lp.kasir = namaOperator.Text;
                 lp.tanggal = dtKasir.Value;
                 lp.ShowDialog();
+                lp.Dispose();
             }
         }
 
@@ -161,6 +162,7 @@ namespace SoftwareApotek.Forms
                 lp.tambahan = tambah;
                 lp.resep = resep;
                 lp.ShowDialog();
+                lp.Dispose();
             }
         }
 
@@ -208,6 +210,7 @@ namespace SoftwareApotek.Forms
                 lp.kasir = namaOperator.Text;
                 lp.tanggal = dtKasir.Value;
                 lp.ShowDialog();
+                lp.Dispose();
             }
         }
 

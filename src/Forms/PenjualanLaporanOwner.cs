@@ -74,10 +74,10 @@ namespace SoftwareApotek.Forms
                         "AND (tb_resep.tgl BETWEEN @awal and  @akhir)  GROUP BY barang.kategori "
                 };
                 // BETWEEN is inclusive, so picking the same day D in both pickers gives the range
-                // "D 00:00" to "D 23:59" and covers that single day.
+                // "D 00:00" to "D 23:59:59" and covers that single day.
                 MySqlParameter[] parameter = {
                     new MySqlParameter("awal", awalDt.Value.ToString("yyyy-MM-dd 00:00")),
-                    new MySqlParameter("akhir", akhirDt.Value.ToString("yyyy-MM-dd 23:59"))
+                    new MySqlParameter("akhir", akhirDt.Value.ToString("yyyy-MM-dd 23:59:59"))
                 };
                 cmd.Parameters.AddRange(parameter);
                 var adapter = new MySqlDataAdapter(cmd);
@@ -173,7 +173,7 @@ namespace SoftwareApotek.Forms
                 };
                 MySqlParameter[] parameter = {
                     new MySqlParameter("awal", awalDt.Value.ToString("yyyy-MM-dd 00:00")),
-                    new MySqlParameter("akhir", akhirDt.Value.ToString("yyyy-MM-dd 23:59"))
+                    new MySqlParameter("akhir", akhirDt.Value.ToString("yyyy-MM-dd 23:59:59"))
                 };
                 cmd.Parameters.AddRange(parameter);
                 var adapter = new MySqlDataAdapter(cmd);
@@ -227,7 +227,7 @@ namespace SoftwareApotek.Forms
                 };
                 MySqlParameter[] parameter = {
                     new MySqlParameter("awal", awalDt.Value.ToString("yyyy-MM-dd 00:00")),
-                    new MySqlParameter("akhir", akhirDt.Value.ToString("yyyy-MM-dd 23:59"))
+                    new MySqlParameter("akhir", akhirDt.Value.ToString("yyyy-MM-dd 23:59:59"))
                 };
                 cmd.Parameters.AddRange(parameter);
                 var adapter = new MySqlDataAdapter(cmd);
@@ -277,7 +277,7 @@ namespace SoftwareApotek.Forms
                 };
                 MySqlParameter[] parameter = {
                     new MySqlParameter("awal", awalDt.Value.ToString("yyyy-MM-dd 00:00")),
-                    new MySqlParameter("akhir", akhirDt.Value.ToString("yyyy-MM-dd 23:59"))
+                    new MySqlParameter("akhir", akhirDt.Value.ToString("yyyy-MM-dd 23:59:59"))
                 };
                 cmd.Parameters.AddRange(parameter);
                 var adapter = new MySqlDataAdapter(cmd);
@@ -328,7 +328,7 @@ namespace SoftwareApotek.Forms
                 };
                 MySqlParameter[] parameter = {
                     new MySqlParameter("awal", awalDt.Value.ToString("yyyy-MM-dd 00:00")),
-                    new MySqlParameter("akhir", akhirDt.Value.ToString("yyyy-MM-dd 23:59"))
+                    new MySqlParameter("akhir", akhirDt.Value.ToString("yyyy-MM-dd 23:59:59"))
                 };
                 cmd.Parameters.AddRange(parameter);
                 var adapter = new MySqlDataAdapter(cmd);
@@ -381,7 +381,7 @@ namespace SoftwareApotek.Forms
                 };
                 MySqlParameter[] parameter = {
                     new MySqlParameter("awal", awalDt.Value.ToString("yyyy-MM-dd 00:00")),
-                    new MySqlParameter("akhir", akhirDt.Value.ToString("yyyy-MM-dd 23:59"))
+                    new MySqlParameter("akhir", akhirDt.Value.ToString("yyyy-MM-dd 23:59:59"))
                 };
                 cmd.Parameters.AddRange(parameter);
                 var adapter = new MySqlDataAdapter(cmd);
@@ -412,17 +412,17 @@ namespace SoftwareApotek.Forms
         }
 
         /// <summary>
-        /// Prescription items per item and per prescription date: because tb_resep.tgl is in GROUP
-        /// BY, an item sold on several dates yields one row for each date.
+        /// Prescription items per item: an item sold on several dates in the range yields one row
+        /// with its totals.
         /// </summary>
         private void ResepItems_Click(object sender, EventArgs e)
         {
             DataTable dt = new DataTable();
             string my = "";
 
-            // The date filter sits in HAVING and works because tgl is a grouping column; each
-            // group is one date, so the filter keeps or drops whole date groups.
-            my = @"   SELECT barang.nama_barang, barang.satuan, barang.kategori, tb_resep_detail.kode_barang, SUM(tb_resep_detail.jumlah) AS jumlah, SUM(tb_resep_detail.subtotal) AS total FROM tb_resep_detail, barang, tb_resep  WHERE tb_resep_detail.kode_barang = barang.kode_barang AND tb_resep_detail.no_resep = tb_resep.no_resep GROUP BY barang.nama_barang, barang.kategori, barang.satuan, tb_resep_detail.kode_barang, tb_resep.tgl HAVING(tb_resep.tgl BETWEEN @awal AND @akhir)";
+            // The date filter sits in WHERE, so the rows of every date in the range are summed
+            // into one group per item.
+            my = @"   SELECT barang.nama_barang, barang.satuan, barang.kategori, tb_resep_detail.kode_barang, SUM(tb_resep_detail.jumlah) AS jumlah, SUM(tb_resep_detail.subtotal) AS total FROM tb_resep_detail, barang, tb_resep  WHERE tb_resep_detail.kode_barang = barang.kode_barang AND tb_resep_detail.no_resep = tb_resep.no_resep AND (tb_resep.tgl BETWEEN @awal AND @akhir) GROUP BY barang.nama_barang, barang.kategori, barang.satuan, tb_resep_detail.kode_barang";
 
 
 
@@ -436,7 +436,7 @@ namespace SoftwareApotek.Forms
                 };
                 MySqlParameter[] parameter = {
                     new MySqlParameter("awal", awalDt.Value.ToString("yyyy-MM-dd 00:00")),
-                    new MySqlParameter("akhir", akhirDt.Value.ToString("yyyy-MM-dd 23:59"))
+                    new MySqlParameter("akhir", akhirDt.Value.ToString("yyyy-MM-dd 23:59:59"))
                 };
                 cmd.Parameters.AddRange(parameter);
                 var adapter = new MySqlDataAdapter(cmd);
@@ -490,7 +490,7 @@ namespace SoftwareApotek.Forms
                 };
                 MySqlParameter[] parameter = {
                     new MySqlParameter("awal", awalDt.Value.ToString("yyyy-MM-dd 00:00")),
-                    new MySqlParameter("akhir", akhirDt.Value.ToString("yyyy-MM-dd 23:59"))
+                    new MySqlParameter("akhir", akhirDt.Value.ToString("yyyy-MM-dd 23:59:59"))
                 };
                 cmd.Parameters.AddRange(parameter);
                 var adapter = new MySqlDataAdapter(cmd);
@@ -540,7 +540,7 @@ namespace SoftwareApotek.Forms
                 };
                 MySqlParameter[] parameter = {
                     new MySqlParameter("awal", awalDt.Value.ToString("yyyy-MM-dd 00:00")),
-                    new MySqlParameter("akhir", akhirDt.Value.ToString("yyyy-MM-dd 23:59"))
+                    new MySqlParameter("akhir", akhirDt.Value.ToString("yyyy-MM-dd 23:59:59"))
                 };
                 cmd.Parameters.AddRange(parameter);
                 var adapter = new MySqlDataAdapter(cmd);
@@ -590,7 +590,7 @@ namespace SoftwareApotek.Forms
                 };
                 MySqlParameter[] parameter = {
                     new MySqlParameter("awal", awalDt.Value.ToString("yyyy-MM-dd 00:00")),
-                    new MySqlParameter("akhir", akhirDt.Value.ToString("yyyy-MM-dd 23:59"))
+                    new MySqlParameter("akhir", akhirDt.Value.ToString("yyyy-MM-dd 23:59:59"))
                 };
                 cmd.Parameters.AddRange(parameter);
                 var adapter = new MySqlDataAdapter(cmd);
@@ -647,7 +647,7 @@ namespace SoftwareApotek.Forms
                 };
                 MySqlParameter[] parameter = {
                     new MySqlParameter("awal", awalDt.Value.ToString("yyyy-MM-dd 00:00")),
-                    new MySqlParameter("akhir", akhirDt.Value.ToString("yyyy-MM-dd 23:59"))
+                    new MySqlParameter("akhir", akhirDt.Value.ToString("yyyy-MM-dd 23:59:59"))
                 };
                 cmd.Parameters.AddRange(parameter);
                 var adapter = new MySqlDataAdapter(cmd);
