@@ -1,10 +1,15 @@
 using System;
+using System.Data;
+using System.Linq;
+using System.Transactions;
+using System.Windows.Forms;
 using Dapper;
+using Microsoft.Reporting.WinForms;
 using SoftwareApotek.Class;
 using SoftwareApotek.Forms;
 using Xunit;
 
-/// <summary>Jobs 13 and 15. Jobs 9 and 14 run their reports on inline SQL in the screens and call no data class.</summary>
+/// <summary>Jobs 13, 14 and 15. Jobs 9 and 14 run their reports on inline SQL in the screens and call no data class.</summary>
 public class LaporanTests
 {
     public LaporanTests() => Db.Use();
@@ -18,6 +23,30 @@ public class LaporanTests
         cls.Insert(new tb_operator { no_karyawan = no, nama = "Kasir " + no, divisi = "KASIR", password = "12345" });
         Assert.Equal("Kasir " + no, cls.GetOperator(no).nama);
         Assert.Null(cls.GetOperator(Db.Code("X")));
+    }
+
+    // PenjualanLaporanOwner.ResepItems_Click: an item on prescriptions of two dates in the range is one row (rolled back)
+    [Fact]
+    public void PrescriptionItemRecapGivesOneRowPerItemOverTheRange()
+    {
+        string kode = Db.Code("RI");
+        using (new TransactionScope())
+        using (var form = new PenjualanLaporanOwner())
+        {
+            Db.Item(kode, 20);
+            foreach (var hari in new[] { -1, 0 })
+                using (var con = Db.Con())
+                {
+                    string no = Db.Code("0RI"); // sorts below the yyMMdd- numbers NoResep counts on
+                    con.Execute("insert into tb_resep set no_resep=@no, tgl=@tgl", new { no, tgl = DateTime.Today.AddDays(hari) });
+                    con.Execute("insert into tb_resep_detail set no_resep=@no, kode_barang=@kode, jumlah=2, subtotal=2000", new { no, kode });
+                }
+            Screen.Field<DateTimePicker>(form, "awalDt").Value = DateTime.Today.AddDays(-1);
+            Screen.Field<DateTimePicker>(form, "akhirDt").Value = DateTime.Today;
+            Screen.Call(form, "ResepItems_Click", null, EventArgs.Empty);
+            var tabel = (DataTable)Screen.Field<ReportViewer>(form, "reportViewer1").LocalReport.DataSources[0].Value;
+            Assert.Equal(4.0, Convert.ToDouble(tabel.Select("kode_barang='" + kode + "'").Single()["jumlah"]));
+        }
     }
 
     // LabaRugiForm.sfButton1_Click: insert the year's row the first time, update it after
