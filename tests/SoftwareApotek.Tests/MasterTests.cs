@@ -108,6 +108,19 @@ public class MasterTests
         Screen.Field<Control>(form, "kode_barangText").Text = kode2;
         Screen.Call(form, "cari");
         Assert.Equal(("899", "Rak 9", 7L, 5m, true), (barcode.Text, lokasi.Text, minStok.IntegerValue, Screen.Field<CurrencyTextBox>(form, "harga5_dec").DecimalValue, aktif.Checked));
+
+        // a barcode typed in the code box loads its item under the item's own code, so the save updates that item;
+        // deleting then clears every price, so none carries into the next new item
+        string bc = Db.Code("BC");
+        using (var con = Db.Con()) con.Execute("update barang set barcode=@bc,harga_3=3,harga_4=4 where kode_barang=@kode2", new { bc, kode2 });
+        Screen.Field<Control>(form, "kode_barangText").Text = bc;
+        Screen.Call(form, "cari");
+        Screen.Field<Control>(form, "satuanText").Text = "BOX";
+        using (Screen.AnswerYes()) Screen.Call(form, "sfButton2_Click", null, EventArgs.Empty);
+        Assert.Equal("BOX", Db.Get<string>("select satuan from barang where kode_barang=@kode2", new { kode2 }));
+        Assert.Equal(0, Db.Get<int>("select count(*) from barang where kode_barang=@bc", new { bc }));
+        using (Screen.AnswerYes()) Screen.Call(form, "HapusBtn_Click", null, EventArgs.Empty);
+        Assert.Equal(new[] { 0m, 0m, 0m }, new[] { "harga3_dec", "harga4_dec", "harga5_dec" }.Select(h => Screen.Field<CurrencyTextBox>(form, h).DecimalValue));
     }
 
     [Fact]

@@ -293,6 +293,9 @@ namespace SoftwareApotek.Forms.Barang
             lokasi.Text = "";
             harga1_dec.DecimalValue = decimal.Zero;
             harga2_dec.DecimalValue = decimal.Zero;
+            harga3_dec.DecimalValue = decimal.Zero;
+            harga4_dec.DecimalValue = decimal.Zero;
+            harga5_dec.DecimalValue = decimal.Zero;
             hargaBeliTerakhirDec.DecimalValue = decimal.Zero;
             hargaPokokRataDec.DecimalValue = decimal.Zero;
             minStokInt.IntegerValue = (long)0.0;
@@ -320,11 +323,13 @@ namespace SoftwareApotek.Forms.Barang
             if (kode_barangText.Text != "")
             {
                     // This lookup does not pass datalok. When nothing comes back, the fields keep
-                    // their previous values.
+                    // their previous values. A barcode typed here is replaced by the item's code,
+                    // which the save looks up and writes by.
                     var barang = barangClass.cariBarang(kode_barangText.Text);
 
                     if (barang != null)
                     {
+                        kode_barangText.Text = barang.kode_barang;
                         namaBarangText.Text = barang.nama_barang;
                         satuanText.Text = barang.satuan;
                         hargaPokokRataDec.DecimalValue = barang.harga_pokok_rata2;
