@@ -55,9 +55,8 @@ namespace SoftwareApotek.Class
         public decimal GetHarga(string kode, string jenis_harga)
         {
             using var con = new MySqlConnection(VarGlobal.Constring);
-            // AND binds tighter than OR here, so a barcode match is returned even when the item is
-            // inactive. QueryFirst throws when no row matches.
-            var h = con.QueryFirst<hargabarang>("select harga_1,harga_2,harga_3,harga_4,harga_5 from barang where kode_barang=@kode and is_aktif='Y' or barcode=@barcode ", new { kode, barcode = kode });
+            // Matches code or barcode among active items only. QueryFirst throws when no row matches.
+            var h = con.QueryFirst<hargabarang>("select harga_1,harga_2,harga_3,harga_4,harga_5 from barang where kode_barang=@kode and is_aktif='Y' or barcode=@barcode and is_aktif='Y' ", new { kode, barcode = kode });
             // Only the codes "H1" to "H5" pick a price level; any other code returns zero rather
             // than throwing.
             switch (jenis_harga)
@@ -371,11 +370,11 @@ namespace SoftwareApotek.Class
             var where = "";
             if (!string.IsNullOrEmpty(nama))
             {
-                where = "  WHERE is_aktif='Y' and nama_barang Like @cari or kode_barang=@nama or barcode=@nama";
+                where = "  WHERE is_aktif='Y' and (nama_barang Like @cari or kode_barang=@nama or barcode=@nama)";
             }
             else if (hargabeli > decimal.Zero)
             {
-                where = $" WHERE is_aktif='Y' and harga_beli_terakhir >={hargabeli} ";
+                where = " WHERE is_aktif='Y' and harga_beli_terakhir >=@hargabeli ";
             }
             else
             {
@@ -391,6 +390,7 @@ namespace SoftwareApotek.Class
             };
             cmd.Parameters.AddWithValue("cari", $"%{nama}%");
             cmd.Parameters.AddWithValue("nama", nama);
+            cmd.Parameters.AddWithValue("hargabeli", hargabeli);
 
             var adp = new MySqlDataAdapter(cmd);
             var dt = new DataTable();

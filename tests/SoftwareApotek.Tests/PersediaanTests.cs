@@ -98,6 +98,11 @@ public class PersediaanTests
         Assert.Equal(10.0, Row(cls.GetAnalisaStok(kode, "", 0, "Database 1").Result)["stok"]);
         Assert.NotNull(Row(cls.GetAnalisaStok("", "", 600).Result));
         Assert.Null(Row(cls.GetAnalisaStok("", "", 601).Result));
+        var budaya = System.Threading.Thread.CurrentThread.CurrentCulture;
+        System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("id-ID"); // decimal comma
+        Assert.NotNull(Row(cls.GetAnalisaStok("", "", 599.5m).Result));
+        Assert.Null(Row(cls.GetAnalisaStok("", "", 600.5m).Result));
+        System.Threading.Thread.CurrentThread.CurrentCulture = budaya;
 
         // double-clicking Stok, then Stok Gudang, opens the adjustment screen; the count is saved on that location's card
         void Sesuaikan(string lokasi, double hitung, double sekarang)
