@@ -319,7 +319,7 @@ namespace SoftwareApotek.Report
 
             reportViewer1.LocalReport.DataSources.Clear();
             reportViewer1.LocalReport.DataSources.Add(dataSource1);
-            ReportParameter parameter1 = new ReportParameter("judul", "ReOrder Barang");
+            ReportParameter parameter1 = new ReportParameter("judul", "Stok Barang");
             reportViewer1.LocalReport.SetParameters(parameter1);
             reportViewer1.SetDisplayMode(DisplayMode.PrintLayout);
             reportViewer1.ZoomMode = ZoomMode.Percent;

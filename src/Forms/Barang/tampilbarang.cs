@@ -41,7 +41,10 @@ namespace SoftwareApotek.Forms.Barang
         {
             DataTable dt = new DataTable();
             // The first load uses whatever text is already in both search boxes.
-            dt = await Task.Run(() => GetData(cariBrgTxt.Text, SupplierTxt.Text));
+            string cari = cariBrgTxt.Text, supp = SupplierTxt.Text;
+            dt = await Task.Run(() => GetData(cari, supp));
+            if (cari != cariBrgTxt.Text || supp != SupplierTxt.Text)
+                return;
             this.dgBarang.DataSource = dt;
         }
         private async Task<DataTable> GetData(string caribarang, string carisupp)
@@ -55,10 +58,13 @@ namespace SoftwareApotek.Forms.Barang
         private async void cari_TextChanged(object sender, EventArgs e)
         {
             DataTable dt = new DataTable();
-            dt = await Task.Run(() => GetData(cariBrgTxt.Text, SupplierTxt.Text));
+            string cari = cariBrgTxt.Text, supp = SupplierTxt.Text;
+            dt = await Task.Run(() => GetData(cari, supp));
 
-            // Each keystroke starts its own query, and whichever query finishes last sets the
-            // grid.
+            // Each keystroke starts its own query; only the query for the text still in the boxes
+            // sets the grid, so a slower earlier one cannot overwrite it.
+            if (cari != cariBrgTxt.Text || supp != SupplierTxt.Text)
+                return;
             this.dgBarang.DataSource = dt;
         }
 
@@ -117,8 +123,11 @@ namespace SoftwareApotek.Forms.Barang
             // the new supplier text.
             cariBrgTxt.Text = "";
             DataTable dt = new DataTable();
-            dt = await Task.Run(() => GetData(cariBrgTxt.Text, SupplierTxt.Text));
+            string cari = cariBrgTxt.Text, supp = SupplierTxt.Text;
+            dt = await Task.Run(() => GetData(cari, supp));
 
+            if (cari != cariBrgTxt.Text || supp != SupplierTxt.Text)
+                return;
             this.dgBarang.DataSource = dt;
         }
 
