@@ -1,10 +1,16 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
 using Dapper;
+using Microsoft.Reporting.WinForms;
 using SoftwareApotek.Class;
 using SoftwareApotek.Forms;
+using SoftwareApotek.Forms.Pembelian;
 using Xunit;
 
-/// <summary>Jobs 13 and 15. Jobs 9 and 14 run their reports on inline SQL in the screens and call no data class.</summary>
+/// <summary>Jobs 9, 13 and 15. Job 14 runs its reports on inline SQL in the screen and calls no data class.</summary>
 public class LaporanTests
 {
     public LaporanTests() => Db.Use();
@@ -58,5 +64,32 @@ public class LaporanTests
         Hitung();
         Assert.Equal(1, rg.Getlaporan(y).Rows.Count);
         Assert.Equal(beli0 + 6000, (decimal)rg.Getlaporan(y).Rows[0]["pembelian_bersih"]);
+    }
+
+    // PembelianLaporanForm: each of the four buttons lists only the invoices of the period its header prints
+    [Fact]
+    public void PurchaseReportsKeepToThePickedPeriod()
+    {
+        string sup = Db.Code("S"), kode = Db.Code("B"), baru = Db.Code("INV"), lama = Db.Code("INV");
+        Db.Item(kode);
+        new SupplierClass().Insert(new tb_supplier { kode_supplier = sup, nama = "Supplier " + sup }).Wait();
+        foreach (var (no, tgl) in new[] { (baru, DateTime.Today), (lama, DateTime.Today.AddYears(-1)) })
+            using (var con = Db.Con()) new PembelianClass().Insert(new tb_beli { no_faktur = no, kode_supplier = sup, tgl_faktur = tgl, jatuh_tempo = tgl, grand_total = 1000,
+                details = new List<tb_beli_detail> { new tb_beli_detail { no_faktur = no, kode_barang = kode, jumlah = 1, harga = 1000, subtotal = 1000, expired = tgl, lokasi = "Toko" } } }, con);
+
+        using var form = new PembelianLaporanForm();
+        Screen.Field<DateTimePicker>(form, "awalDt").Value = DateTime.Today.AddDays(-7);
+        Screen.Field<DateTimePicker>(form, "akhirDt").Value = DateTime.Today;
+        Screen.Field<Control>(form, "kdSupplierTxt").Text = sup;
+        Screen.Field<Control>(form, "kodeBrgTxt").Text = kode;
+        DataTable Laporan(string tombol)
+        {
+            Screen.Call(form, tombol, null, EventArgs.Empty);
+            return (DataTable)Screen.Field<ReportViewer>(form, "reportViewer1").LocalReport.DataSources.Single().Value;
+        }
+        Assert.Equal(new[] { baru }, Laporan("tampilLaporanBtn_Click").Rows.Cast<DataRow>().Select(r => r["no_faktur"]));
+        Assert.Equal(new[] { baru }, Laporan("sfButton2_Click").Rows.Cast<DataRow>().Select(r => r["no_faktur"]));
+        Assert.Equal(1000m, Convert.ToDecimal(Laporan("sfButton3_Click").Rows.Cast<DataRow>().Single()["total"]));
+        Assert.Single(Laporan("sfButton4_Click").Rows.Cast<DataRow>());
     }
 }

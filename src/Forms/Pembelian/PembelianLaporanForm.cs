@@ -72,7 +72,7 @@ namespace SoftwareApotek.Forms.Pembelian
 
                 string d = "SELECT        tb_beli.no_faktur, tb_supplier.nama, tb_beli.tgl_faktur, tb_beli.jatuh_tempo, tb_beli.grand_total, tb_beli.jumlah_dibayar, tb_beli.jumlah_sisa, tb_beli.status_lunas\r\n" +
                     "FROM        tb_beli, tb_supplier\r\n" +
-                    "WHERE  tb_beli.kode_supplier = tb_supplier.kode_supplier " + ve + "";
+                    "WHERE  tb_beli.kode_supplier = tb_supplier.kode_supplier AND (tb_beli.tgl_faktur BETWEEN @awal AND @akhir) " + ve + "";
                 MySqlCommand cmd = new MySqlCommand
                 {
                     Connection = cn,
@@ -82,6 +82,8 @@ namespace SoftwareApotek.Forms.Pembelian
                 // The parameter is always bound. When the supplier box is empty, the clause is
                 // absent and the parameter is unreferenced.
                 cmd.Parameters.AddWithValue("@kode_supplier", a);
+                cmd.Parameters.AddWithValue("@awal", awalDt.Value.Date);
+                cmd.Parameters.AddWithValue("@akhir", akhirDt.Value.Date);
                 MySqlDataAdapter adapter = new MySqlDataAdapter(cmd);
                 // Fill opens and closes the connection itself when it is closed, so no explicit
                 // Open is needed.
@@ -99,8 +101,7 @@ namespace SoftwareApotek.Forms.Pembelian
             this.reportViewer1.LocalReport.DataSources.Add(rs);
             ReportParameter[] parameters = new ReportParameter[1];
             // SetParameters throws if the .rdlc declares no "tanggal" parameter. The caption has
-            // the form "dd-MM-yyyy s/d dd-MM-yyyy", and in this method the pickers feed only this
-            // caption.
+            // the form "dd-MM-yyyy s/d dd-MM-yyyy", the period the query is limited to.
             parameters[0] = new ReportParameter("tanggal", awalDt.Value.Date.ToString("dd-MM-yyyy") + " s/d " + akhirDt.Value.Date.ToString("dd-MM-yyyy"));
 
             this.reportViewer1.LocalReport.SetParameters(parameters);
@@ -144,7 +145,7 @@ namespace SoftwareApotek.Forms.Pembelian
         {
             string sql = "SELECT        tb_supplier.nama, SUM(tb_beli.grand_total) AS total, SUM(tb_beli.jumlah_dibayar) AS jumlahbayar, SUM(tb_beli.jumlah_sisa) AS jumlahsisa\r\n" +
                 "FROM            tb_beli, tb_supplier\r\n" +
-                "WHERE        tb_beli.kode_supplier = tb_supplier.kode_supplier\r\n";
+                "WHERE        tb_beli.kode_supplier = tb_supplier.kode_supplier AND (tb_beli.tgl_faktur BETWEEN @awal AND @akhir)\r\n";
 
             DataSetRpt MyDB = new DataSetRpt();
             reportViewer1.ProcessingMode = ProcessingMode.Local;
@@ -170,6 +171,8 @@ namespace SoftwareApotek.Forms.Pembelian
                     CommandText = sql,
                 };
                 cmd.Parameters.AddWithValue("@kode_supplier", a);
+                cmd.Parameters.AddWithValue("@awal", awalDt.Value.Date);
+                cmd.Parameters.AddWithValue("@akhir", akhirDt.Value.Date);
                 MySqlDataAdapter adapter = new MySqlDataAdapter(cmd);
                 adapter.Fill(dt);
             }
@@ -209,7 +212,7 @@ namespace SoftwareApotek.Forms.Pembelian
 
                 string d = "SELECT        tb_beli.no_faktur, tb_supplier.nama, tb_beli.tgl_faktur, tb_beli.jatuh_tempo, tb_beli.grand_total, tb_beli.jumlah_dibayar, tb_beli.jumlah_sisa, tb_beli.status_lunas\r\n" +
                     "FROM        tb_beli, tb_supplier\r\n" +
-                    " WHERE  tb_beli.kode_supplier = tb_supplier.kode_supplier and jumlah_sisa > 0 " + ve + "";
+                    " WHERE  tb_beli.kode_supplier = tb_supplier.kode_supplier and jumlah_sisa > 0 AND (tb_beli.tgl_faktur BETWEEN @awal AND @akhir) " + ve + "";
                 MySqlCommand cmd = new MySqlCommand
                 {
                     Connection = cn,
@@ -217,6 +220,8 @@ namespace SoftwareApotek.Forms.Pembelian
 
                 };
                 cmd.Parameters.AddWithValue("@kode_supplier", a);
+                cmd.Parameters.AddWithValue("@awal", awalDt.Value.Date);
+                cmd.Parameters.AddWithValue("@akhir", akhirDt.Value.Date);
                 MySqlDataAdapter adapter = new MySqlDataAdapter(cmd);
                 adapter.Fill(dt);
             }
@@ -248,7 +253,7 @@ namespace SoftwareApotek.Forms.Pembelian
                 string d = "SELECT        barang.nama_barang, tb_beli_detail.harga, tb_beli_detail.diskon_rp, tb_beli_detail.ppn_rp, tb_supplier.nama, tb_beli.tgl_faktur, tb_beli_detail.jumlah, tb_beli_detail.subtotal, \r\n" +
                     "                         (tb_beli_detail.subtotal - tb_beli_detail.diskon_rp + tb_beli_detail.ppn_rp) / tb_beli_detail.jumlah AS hpp\r\n" +
                     "FROM            barang, tb_beli_detail, tb_beli, tb_supplier\r\n" +
-                    "WHERE        barang.kode_barang = tb_beli_detail.kode_barang AND tb_beli_detail.no_faktur = tb_beli.no_faktur AND tb_beli.kode_supplier = tb_supplier.kode_supplier AND tb_beli_detail.kode_barang=@kode_barang";
+                    "WHERE        barang.kode_barang = tb_beli_detail.kode_barang AND tb_beli_detail.no_faktur = tb_beli.no_faktur AND tb_beli.kode_supplier = tb_supplier.kode_supplier AND tb_beli_detail.kode_barang=@kode_barang AND (tb_beli.tgl_faktur BETWEEN @awal AND @akhir)";
 
                 DataSetRpt MyDB = new DataSetRpt();
                 reportViewer1.ProcessingMode = ProcessingMode.Local;
@@ -267,6 +272,8 @@ namespace SoftwareApotek.Forms.Pembelian
                         CommandText = d,
                     };
                     cmd.Parameters.AddWithValue("@kode_barang", kodeBrgTxt.Text);
+                    cmd.Parameters.AddWithValue("@awal", awalDt.Value.Date);
+                    cmd.Parameters.AddWithValue("@akhir", akhirDt.Value.Date);
                     MySqlDataAdapter adapter = new MySqlDataAdapter(cmd);
                     adapter.Fill(dt);
                 }
