@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using System.Transactions;
 using System.Windows.Forms;
 using MySqlConnector;
@@ -151,6 +152,29 @@ public class PembelianTests
         Assert.Equal(new[] { 20000m, 21070m }, hutang.DataAngsuran(no).Select(x => x.jumlah_bayar).OrderBy(x => x));
         Assert.Equal(41070m, Db.Get<decimal>("select sum(kredit) from tb_jurnal where no_referensi=@no and transaksi='bayar_hutang' and no_akun='1.111'", new { no }));
         Assert.Equal(41070m, Db.Get<decimal>("select sum(debet) from tb_jurnal where no_referensi=@no and transaksi='bayar_hutang' and no_akun='2-101'", new { no }));
+
+        // the screen: the invoice loaded (cari), a saved instalment double-clicked stays, a payment with no
+        // source chosen adds no row, one from a listed account is saved beside the two
+        using var form = new BayarHutangForm();
+        Screen.Call(form, "BayarHutangForm_Load", null, EventArgs.Empty);
+        var grid = Screen.Field<DataGridView>(form, "dgBeli");
+        Screen.Field<Control>(form, "noFakturTxt").Text = no;
+        SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+        Screen.Call(form, "cari");
+        for (var t = DateTime.Now.AddSeconds(10); grid.Rows.Count < 2 && DateTime.Now < t;) Application.DoEvents();
+        SynchronizationContext.SetSynchronizationContext(null);
+        grid.CurrentCell = grid[0, 0];
+        Screen.Call(form, "dgBeli_DoubleClick", null, EventArgs.Empty);
+        Assert.Equal(2, grid.Rows.Count);
+        Screen.Field<CurrencyTextBox>(form, "JumlahBayarDec").DecimalValue = 1000;
+        Screen.Call(form, "sfButton1_Click", null, EventArgs.Empty);
+        Assert.Equal(2, grid.Rows.Count);
+        var akun = Screen.Field<ComboBox>(form, "akun_combo");
+        akun.SelectedIndex = akun.Items.IndexOf(akun.Items.Cast<string>().First(x => x.StartsWith("1.111")));
+        Screen.Call(form, "sfButton1_Click", null, EventArgs.Empty);
+        using (Screen.AnswerYes()) Screen.Call(form, "simpanBtn_Click", null, EventArgs.Empty);
+        Assert.Equal(new[] { 1000m, 20000m, 21070m }, hutang.DataAngsuran(no).Select(x => x.jumlah_bayar).OrderBy(x => x));
+        Assert.Equal(42070m, Db.Get<decimal>("select sum(kredit) from tb_jurnal where no_referensi=@no and transaksi='bayar_hutang' and no_akun='1.111'", new { no }));
     }
 
     // HistoryReturBeli_Load: its only data-class call; the two procedures it calls are in StokTests

@@ -32,7 +32,7 @@ namespace SoftwareApotek.Forms.Pembelian
 
         private void cariFakturBtn_Click(object sender, EventArgs e)
         {
-            DataPembelianForm form = new DataPembelianForm();
+            using DataPembelianForm form = new DataPembelianForm();
             form.ShowInTaskbar = false;
             form.ShowDialog();
             // This is read after the dialog closes. An empty number makes cari do nothing.
@@ -88,8 +88,8 @@ namespace SoftwareApotek.Forms.Pembelian
 
         private void sfButton1_Click(object sender, EventArgs e)
         {
-            // A zero amount adds no row.
-            if (JumlahBayarDec.DecimalValue == 0)
+            // A zero amount, or a source that is not one of the listed accounts, adds no row.
+            if (JumlahBayarDec.DecimalValue == 0 || !akun_combo.Items.Contains(akun_combo.Text))
                 return;
             dgBeli.Rows.Add();
             int baris = dgBeli.Rows.Count - 1;
@@ -152,8 +152,7 @@ namespace SoftwareApotek.Forms.Pembelian
                     {
                         string _dari = dgBeli[c_dari.Index, a].Value.ToString();
                         // The account code is the first five characters of the source text, the
-                        // same length as "2-101". A source shorter than five characters throws
-                        // here, and an empty source cell throws on ToString.
+                        // same length as "2-101". sfButton1_Click takes only a listed account.
                         _dari = _dari.Substring(0, 5);
 
                         // Each new payment posts a balanced pair for the same amount: a debit to
@@ -222,11 +221,12 @@ namespace SoftwareApotek.Forms.Pembelian
 
         private void dgBeli_DoubleClick(object sender, EventArgs e)
         {
-            if (dgBeli.CurrentCell == null)
+            // Only a row added in this session goes back for editing; a saved instalment is
+            // already journalled and stays.
+            if (dgBeli.CurrentCell == null || Convert.ToString(dgBeli[c_status.Index, dgBeli.CurrentCell.RowIndex].Value) != "baru")
                 return;
             // The row goes back into the amount and date fields for editing, but the description
-            // and source are not restored. This applies to loaded rows too, which then drop out of
-            // what is sent on save.
+            // and source are not restored.
             int baris = dgBeli.CurrentCell.RowIndex;
             JumlahBayarDec.DecimalValue = Convert.ToDecimal(dgBeli[c_nominal.Index, baris].Value);
             tanggalBayarDT.Value = Convert.ToDateTime(dgBeli[c_tanggal_bayar.Index, baris].Value);
