@@ -128,6 +128,11 @@ public class MasterTests
         cls.Hapus(kode);
         Assert.Empty(cls.GetSuppliers("CV " + kode));
         Assert.False(cls.KodeSudahAda(kode).Result);
+
+        // SupplierForm: Enter in the grid when the search shows no supplier changes nothing
+        using var form = new SoftwareApotek.Forms.Supplier.SupplierForm();
+        Screen.Call(form, "dgSup_KeyDown", null, new KeyEventArgs(Keys.Enter));
+        Assert.Equal("new", Screen.Field<Control>(form, "modeTxt").Text);
     }
 
     // KonsumenForm: GetKode on load, simpanBtn_Click, cariKons_TextChanged, hapusBtn_Click

@@ -26,6 +26,7 @@ namespace SoftwareApotek.Forms.Supplier
         SupplierClass supplier = new SupplierClass();
 
         List<tb_supplier> tbS = new List<tb_supplier>();
+        int cariKe;
         public SupplierForm()
         {
             InitializeComponent();
@@ -55,6 +56,7 @@ namespace SoftwareApotek.Forms.Supplier
 
         async Task GetSuppliers(string cari)
         {
+            int ke = ++cariKe;
 
             // The query runs off the UI thread; the grid is filled after the await, back on the UI
             // thread.
@@ -63,6 +65,8 @@ namespace SoftwareApotek.Forms.Supplier
                 List<tb_supplier> k = supplier.GetSuppliers(cari);
                 return k.ToList();
             });
+            // A search that ends after a later one has started is dropped.
+            if (ke != cariKe) return;
 
             // tbS holds the last fetched list, and GetSupplier searches only this list. Only
             // suppliers currently shown can be loaded into the fields.
@@ -239,14 +243,15 @@ namespace SoftwareApotek.Forms.Supplier
                 string kode = KodeSuppTxt.Text;
                 supplier.Hapus(kode);
                 await GetSuppliers(cariSupTxt.Text);
-                MessageBox.Show("Data Supplier Sudah Terhapus", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
+                MessageBox.Show("Data Supplier Sudah Terhapus", "Konfirmasi", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 kosong();
             }
         }
 
         private void dgSup_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter)
+            // A search that found nothing leaves no current row.
+            if (e.KeyCode == Keys.Enter && dgSup.CurrentRow != null)
             {
                 string k = dgSup[c_kode_sup.Index, dgSup.CurrentRow.Index].Value.ToString();
                 GetSupplier(k);
