@@ -47,11 +47,13 @@ namespace SoftwareApotek.Class
         public string Pesan { get; set; }
         public bool Sukses { get; set; }
         /// <summary>
-        /// Uses the caller's connection. The detail list is typed as sales lines, so the no_resep
+        /// Uses the caller's connection, in one TransactionScope, so a failing line or stock update
+        /// leaves no header behind. The detail list is typed as sales lines, so the no_resep
         /// filter below applies to them as well.
         /// </summary>
         public void Insert(tb_retur_beli tb_Jual, MySqlConnection con)
         {
+            using var scope = new System.Transactions.TransactionScope();
             List<tb_jurnal> tb_Jurnals = new List<tb_jurnal>();
 
             // nama_konsumer is not part of the insert.
@@ -85,6 +87,7 @@ namespace SoftwareApotek.Class
               
 
             }
+            scope.Complete();
         }
     
 /// <summary>
@@ -108,7 +111,7 @@ public string NoNota(MySqlConnection con)
                 {
                     int No_Akun = int.Parse(noNota.Substring(noNota.Length - 5, 5)) + 1;
                     string urutakhir = "";
-                    if (No_Akun < 10000)
+                    if (No_Akun < 100000)
                     {
                         urutakhir = ("0000" + No_Akun.ToString()).Substring(("0000" + No_Akun.ToString()).Length - 5, 5);
                     }
@@ -162,7 +165,7 @@ public string NoNota(MySqlConnection con)
                 MySqlParameter[] param = new MySqlParameter[]
                 {
                             new MySqlParameter("awal", awal.ToString("yyyy-MM-dd 00:00")),
-                            new MySqlParameter("akhir", akhir.ToString("yyyy-MM-dd 23:59")),
+                            new MySqlParameter("akhir", akhir.ToString("yyyy-MM-dd 23:59:59")),
                 };
                 cmd.Parameters.AddRange(param);
                 MySqlDataAdapter adapter_query = new MySqlDataAdapter(cmd);
