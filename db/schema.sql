@@ -388,6 +388,7 @@ INSERT IGNORE INTO tb_konsumen (kode, nama) VALUES ('001', 'UMUM');
 INSERT IGNORE INTO tb_akun (no_akun, akun_perkiraan, laporan, saldo) VALUES
   ('1.111', 'KAS DI TOKO', 'NERACA', 'debet'),
   ('1.112', 'BANK', 'NERACA', 'debet'),
+  ('1.113', 'PERSEDIAAN BARANG DAGANG', 'NERACA', 'debet'),
   ('1.114', 'PPN MASUKAN DIBAYAR DI MUKA', 'NERACA', 'debet'),
   ('2-101', 'UTANG USAHA', 'NERACA', 'kredit');
 -- first log-ins, password 12345

@@ -103,7 +103,7 @@ namespace SoftwareApotek.Class
                     {
                         tanggal = tb_Beli.tgl_faktur,
                         no_referensi = tb_Beli.no_faktur,
-                        no_akun = "1.111",//Kas di Toko
+                        no_akun = "1.113",//Persediaan barang dagang
                         debet = tb_Beli.grand_total - tb_Beli.total_ppn,
                         kredit = 0,
                         transaksi = "pembelian"

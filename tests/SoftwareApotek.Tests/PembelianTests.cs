@@ -67,7 +67,7 @@ public class PembelianTests
             Assert.Equal(10, Db.Stok(b, "stok_gudang", db));
             Assert.Equal(9990m, Db.Get<decimal>("select harga_beli from tb_kartu_stok where no_nota=@no", new { no }, db)); // (30000-3000+2970)/3
             Assert.Equal(5, Db.Get<double>("select masuk from tb_kartu_stok_gd where no_nota=@no", new { no }, db));
-            Assert.Equal(37000m, Db.Get<decimal>("select debet from tb_jurnal where no_referensi=@no and no_akun='1.111'", new { no }, db));
+            Assert.Equal(37000m, Db.Get<decimal>("select debet from tb_jurnal where no_referensi=@no and no_akun='1.113'", new { no }, db)); // stock, not cash
             Assert.Equal(4070m, Db.Get<decimal>("select debet from tb_jurnal where no_referensi=@no and no_akun='1.114'", new { no }, db));
             Assert.Equal(41070m, Db.Get<decimal>("select kredit from tb_jurnal where no_referensi=@no and no_akun='2-101'", new { no }, db));
         }
@@ -106,16 +106,32 @@ public class PembelianTests
     [Fact]
     public void AnRpDiscountComesOffTheLineBeforeItsTax()
     {
+        string kode = Db.Code("B");
+        Db.Item(kode);
         using var form = new PembelianForm();
         Screen.Call(form, "PembelianForm_Load", null, EventArgs.Empty);
         Screen.Field<PercentTextBox>(form, "ppnDec").DoubleValue = 0.11;
-        Screen.Field<Control>(form, "kodeBrgTxt").Text = "B1";
+        Screen.Field<Control>(form, "kodeBrgTxt").Text = kode;
         Screen.Field<Control>(form, "namaBrgTxt").Text = "Barang";
         Screen.Field<CurrencyTextBox>(form, "hargaBeliDec").DecimalValue = 5000;
         Screen.Field<DoubleTextBox>(form, "jumlhDbl").DoubleValue = 4;
         Screen.Field<CurrencyTextBox>(form, "diskonRp").DecimalValue = 500;
         Screen.Call(form, "addBtn_Click", null, EventArgs.Empty);
         Assert.Equal((2000m, 1980m, 19980m), (Screen.Field<CurrencyTextBox>(form, "diskonTotalDec").DecimalValue,
+            Screen.Field<CurrencyTextBox>(form, "ppnTotalDec").DecimalValue, Screen.Field<CurrencyTextBox>(form, "grandTotalDec").DecimalValue));
+
+        // double-clicked, the line's discount comes back per unit; added again with its quantity, it is the same line
+        var grid = Screen.Field<DataGridView>(form, "dgBeli");
+        grid.CurrentCell = grid["c_namabrg", 0];
+        Screen.Call(form, "dgBeli_DoubleClick", null, EventArgs.Empty);
+        Screen.Field<CurrencyTextBox>(form, "hargaBeliDec").DecimalValue = 5000;
+        Screen.Field<DoubleTextBox>(form, "jumlhDbl").DoubleValue = 4;
+        Screen.Call(form, "addBtn_Click", null, EventArgs.Empty);
+        Assert.Equal((2000m, 1980m, 19980m), (Screen.Field<CurrencyTextBox>(form, "diskonTotalDec").DecimalValue,
+            Screen.Field<CurrencyTextBox>(form, "ppnTotalDec").DecimalValue, Screen.Field<CurrencyTextBox>(form, "grandTotalDec").DecimalValue));
+        // a new PPN rate reprices the line and keeps its Rp discount
+        Screen.Field<PercentTextBox>(form, "ppnDec").DoubleValue = 0.1;
+        Assert.Equal((2000m, 1800m, 19800m), (Screen.Field<CurrencyTextBox>(form, "diskonTotalDec").DecimalValue,
             Screen.Field<CurrencyTextBox>(form, "ppnTotalDec").DecimalValue, Screen.Field<CurrencyTextBox>(form, "grandTotalDec").DecimalValue));
     }
 

@@ -297,7 +297,8 @@ namespace SoftwareApotek.Forms.Pembelian
             decimal price = Convert.ToDecimal(dgBeli[c_harga.Index, row].Value);
             // c_diskon_p must hold a fraction, not a percent. That is why EditTransaksi divides
             // the stored value by 100 when it loads.
-            decimal discount = Convert.ToDecimal(dgBeli[c_diskon_p.Index, row].Value) * price;
+            // A line with an Rp discount and no percent keeps its per-unit amount (see AddItems).
+            decimal discount = Convert.ToDecimal(dgBeli[c_diskon_p.Index, row].Value) == 0 && qty != 0 ? Convert.ToDecimal(dgBeli[c_diskon.Index, row].Value) / qty : Convert.ToDecimal(dgBeli[c_diskon_p.Index, row].Value) * price;
             ppn = price - discount;
             ppn *= (decimal)ppnDec.DoubleValue;
             ppn *= qty;
@@ -564,8 +565,11 @@ namespace SoftwareApotek.Forms.Pembelian
                 var qty = new Barang.UbahQtyForm();
                 qty.namaBarang = dgBeli[c_namabrg.Index, dgBeli.CurrentCell.RowIndex].Value.ToString();
                 qty.jumlah = double.Parse(dgBeli[c_qty.Index, dgBeli.CurrentCell.RowIndex].Value.ToString());
+                decimal lama = (decimal)qty.jumlah;
                 qty.ShowDialog();
                 dgBeli[dgBeli.CurrentCell.ColumnIndex, dgBeli.CurrentCell.RowIndex].Value = qty.jumlah;
+                // The line's discount follows the new quantity, so an Rp discount stays per unit.
+                if (lama != 0) dgBeli[c_diskon.Index, dgBeli.CurrentCell.RowIndex].Value = Convert.ToDecimal(dgBeli[c_diskon.Index, dgBeli.CurrentCell.RowIndex].Value) * (decimal)qty.jumlah / lama;
 
                 if (dgBeli[cstokl.Index, dgBeli.CurrentCell.RowIndex].Value.ToString() == "Toko")
                 {
@@ -599,7 +603,10 @@ namespace SoftwareApotek.Forms.Pembelian
             kodeBrgTxt.Text = dgBeli[c_kodebrg.Index, rows].Value.ToString();
             Cari();
             diskonPercent.DoubleValue = Convert.ToDouble(dgBeli[c_diskon_p.Index, rows].Value);
-            diskonRp.DecimalValue = Convert.ToDecimal(dgBeli[c_diskon.Index, rows].Value);
+            // Without a percent AddItems takes diskonRp per unit, so the line's discount goes back
+            // divided by its quantity.
+            decimal qtyBaris = Convert.ToDecimal(dgBeli[c_qty.Index, rows].Value);
+            diskonRp.DecimalValue = Convert.ToDecimal(dgBeli[c_diskon.Index, rows].Value) / (diskonPercent.DoubleValue == 0 && qtyBaris != 0 ? qtyBaris : 1);
             kodeBrgTxt.Focus();
             // The row is removed last, because the code and discount cells above are read from it
             // first.
