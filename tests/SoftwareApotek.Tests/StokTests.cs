@@ -43,7 +43,7 @@ public class StokTests
         Assert.Equal(7, Db.Stok(kode));
         Assert.Equal(1800m, Db.Get<decimal>("select subtotal from tb_retur_beli_detail where no_nota=@nota", new { nota }));
         // a line that cannot be stored (it lacks its note number) leaves no header behind
-        string gagal = Db.Code("R");
+        string gagal = Db.Code("0R"); // sorts below the 3YY- numbers NoNota counts on
         using (var con = Db.Con())
             Assert.ThrowsAny<MySqlException>(() => cls.Insert(new tb_retur_beli { no_nota = gagal, kode_supp = sup, tgl_nota = DateTime.Now,
                 detail = new List<tb_jual_detail> { new tb_jual_detail { kode_barang = kode, jumlah = 1, harga = 600 } } }, con));
