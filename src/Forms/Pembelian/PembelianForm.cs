@@ -482,7 +482,7 @@ namespace SoftwareApotek.Forms.Pembelian
         {
             if (e.KeyCode == System.Windows.Forms.Keys.F7)
             {
-                var sup = new DataPembelianForm();
+                using var sup = new DataPembelianForm();
                 sup.ShowInTaskbar = false;
                 sup.ShowDialog();
                 noFakturTxt.Text = sup.noFakturBeli;
