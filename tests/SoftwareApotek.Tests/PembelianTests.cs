@@ -179,6 +179,8 @@ public class PembelianTests
         Screen.Call(form, "cari");
         for (var t = DateTime.Now.AddSeconds(10); grid.Rows.Count < 2 && DateTime.Now < t;) Application.DoEvents();
         SynchronizationContext.SetSynchronizationContext(null);
+        using (Screen.AnswerYes()) Screen.Call(form, "cariFakturBtn_Click", null, EventArgs.Empty); // the lookup closed without a pick
+        Assert.Equal(no, Screen.Field<Control>(form, "noFakturTxt").Text);
         grid.CurrentCell = grid[0, 0];
         Screen.Call(form, "dgBeli_DoubleClick", null, EventArgs.Empty);
         Assert.Equal(2, grid.Rows.Count);

@@ -35,7 +35,8 @@ namespace SoftwareApotek.Forms.Pembelian
             using DataPembelianForm form = new DataPembelianForm();
             form.ShowInTaskbar = false;
             form.ShowDialog();
-            // This is read after the dialog closes. An empty number makes cari do nothing.
+            // This is read after the dialog closes. Closed without a pick, the loaded invoice stays.
+            if (string.IsNullOrEmpty(form.noFakturBeli)) return;
             noFakturTxt.Text = form.noFakturBeli;
             cari();
             JumlahBayarDec.Focus();
