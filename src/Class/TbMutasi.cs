@@ -49,9 +49,9 @@ namespace SoftwareApotek.Class
             // Counts through the given transaction, but two concurrent transfers can still read
             // the same count.
             int nomor = con.ExecuteScalar<int>(sql, new {tgl= tgl.ToString("yyyy-MM") + "%" },tr);
-            var temp = "0000" + nomor.ToString();
-            // This increment is never used; the number reflects the count before it.
+            // The number follows the count, so the first transfer of a month is 00001.
             nomor += 1;
+            var temp = "0000" + nomor.ToString();
             // Keeps the last five digits, so counts above 99999 wrap into a short, repeating
             // suffix.
             temp = temp.Substring(temp.Length - 5, 5);
