@@ -210,7 +210,7 @@ namespace SoftwareApotek.Class
                 MySqlParameter[] parameters = new[]
                 {
                             new MySqlParameter("@awal", awal.ToString("yyyy-MM-dd 00:00")),
-                            new MySqlParameter("@akhir", akhir.ToString("yyyy-MM-dd 23:59"))
+                            new MySqlParameter("@akhir", akhir.ToString("yyyy-MM-dd 23:59:59"))
                         };
                 myCmd.Parameters.AddRange(parameters);
                 MySqlDataAdapter dt = new MySqlDataAdapter(myCmd);

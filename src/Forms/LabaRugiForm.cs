@@ -255,7 +255,7 @@ namespace SoftwareApotek.Forms
                 connstr = VarGlobal.Constring2;
             }
             else connstr = VarGlobal.Constring;
-            // The range runs from 1 January 00:00 through 31 December 23:59 of the given year,
+            // The range runs from 1 January 00:00 through 31 December 23:59:59 of the given year,
             // both ends inclusive.
             DateTime awal = new DateTime(periode, 1, 1);
             DateTime akhir = new DateTime(periode, 12, 31);
@@ -266,7 +266,7 @@ namespace SoftwareApotek.Forms
                 decpenjualan = conn.ExecuteScalar<decimal>(query, new
                 {
                     awal = awal.ToString("yyyy-MM-dd 00:00"),
-                    akhir = akhir.ToString("yyyy-MM-dd 23:59")
+                    akhir = akhir.ToString("yyyy-MM-dd 23:59:59")
                 });
             }
             return decpenjualan;
