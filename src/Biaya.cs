@@ -47,8 +47,7 @@ public class Biaya
             // Grouping by keterangan returns each description only once, however many line items
             // have used it.
             var sql = "select keterangan from tb_biaya_detail group by keterangan";
-            List<string> result = new List<string>();
-            result = connection.Query<string>(sql).ToList();
+            List<string> result = connection.Query<string>(sql).ToList();
             return result;
         }
     }

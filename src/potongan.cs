@@ -9,10 +9,9 @@ public class potongan
     {
         using (var connection = new MySqlConnection(VarGlobal.Constring))
         {
-            config data = new config();
             // Reads the config row whose item is "potong". It returns null when no such row
             // exists.
-            data = connection.QueryFirstOrDefault<config>(@"select * from config where item=@item ", new
+            config data = connection.QueryFirstOrDefault<config>(@"select * from config where item=@item ", new
             {
                 item = "potong"
             });

@@ -92,8 +92,8 @@ namespace SoftwareApotek.Class
             {
                 // Takes the last five characters of the highest code, so an existing code shorter
                 // than five characters throws, and a non-numeric tail makes int.Parse throw.
-                string tahun = maxPlus.Substring(maxPlus.Length - 5, 5);
-                number = int.Parse(tahun) + 1;
+                string urut = maxPlus.Substring(maxPlus.Length - 5, 5);
+                number = int.Parse(urut) + 1;
 
             }
             else
@@ -117,13 +117,11 @@ namespace SoftwareApotek.Class
         /// </summary>
         public BarangModel cariBarang(string cari)
         {
-            var koneksi = "";
-            koneksi = VarGlobal.Constring;
+            var koneksi = VarGlobal.Constring;
 
-            var barang = new BarangModel();
             var sql = "select * from barang where (kode_barang=@kode or barcode=@barcode) and is_aktif='Y'";
             using var con = new MySqlConnection(koneksi);
-            barang = con.QueryFirstOrDefault<BarangModel>(sql, new { kode = cari, barcode = cari });
+            var barang = con.QueryFirstOrDefault<BarangModel>(sql, new { kode = cari, barcode = cari });
             return barang;
 
         }
@@ -143,10 +141,9 @@ namespace SoftwareApotek.Class
             {
                 koneksi = VarGlobal.Constring2;
             }
-            var barang = new BarangModel();
             var sql = "select * from barang where (kode_barang=@kode or barcode=@barcode) and is_aktif='Y'";
             using var con = new MySqlConnection(koneksi);
-            barang = con.QueryFirstOrDefault<BarangModel>(sql, new { kode = cari, barcode = cari });
+            var barang = con.QueryFirstOrDefault<BarangModel>(sql, new { kode = cari, barcode = cari });
             return barang;
 
         }
@@ -267,9 +264,8 @@ namespace SoftwareApotek.Class
                 Sukses = true;
                 Pesan = "Barang Berhasil Di Update";
             }
-            catch (Exception e)
+            catch (Exception)
             {
-                var ex = e.Message;
                 throw;
             }
 
@@ -301,14 +297,13 @@ namespace SoftwareApotek.Class
         /// </summary>
         public decimal HargaPokok(string kode, MySqlConnection con)
         {
-            var hargaPokok = 0.0M;
             decimal totalSub;
             decimal total;
             totalSub = con.ExecuteScalar<decimal>(@"select sum(harga_beli) from tb_kartu_stok where kode_barang=@kode", new { kode }, null);
             total = con.ExecuteScalar<decimal>(@"select sum(masuk) from tb_kartu_stok where kode_barang=@kode", new { kode }, null);
             if (totalSub > 0 && total > 0)
             {
-                hargaPokok = con.QueryFirstOrDefault<decimal>(@"select sum(harga_beli*masuk)/sum(masuk) from tb_kartu_stok where kode_barang=@kode", new { kode }, null);
+                var hargaPokok = con.QueryFirstOrDefault<decimal>(@"select sum(harga_beli*masuk)/sum(masuk) from tb_kartu_stok where kode_barang=@kode", new { kode }, null);
                 return hargaPokok;
             }
             else
@@ -347,9 +342,8 @@ namespace SoftwareApotek.Class
 
         public double StokAkhir(string kodeBarang)
         {
-            var StokAkhir = 0.0;
             using var con = new MySqlConnection(VarGlobal.Constring);
-            StokAkhir = con.ExecuteScalar<double>("select stok from barang where kode_barang=@kode", new { kode = kodeBarang });
+            var StokAkhir = con.ExecuteScalar<double>("select stok from barang where kode_barang=@kode", new { kode = kodeBarang });
             return StokAkhir;
         }
 

@@ -38,8 +38,7 @@ namespace SoftwareApotek.Class
         {
             var sql = "select id,kode_barang,harga_beli,qty_masuk,qty_keluar,sisa from barang_fifo " +
                 " where kode_barang=@kode and sisa >0 order by id";
-            var brg = new List<barang_fifo>();
-            brg = con.Query<barang_fifo>(sql, new { kode = kodbrg }).ToList();
+            var brg = con.Query<barang_fifo>(sql, new { kode = kodbrg }).ToList();
             var sisa = 0.0;
             var i = 0;
             var id = 0L;

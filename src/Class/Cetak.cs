@@ -27,8 +27,7 @@ namespace SoftwareApotek.Class
             // throws before anything is printed.
             var text = System.IO.File.ReadAllText(assDir + "/printer.txt");
             ESC_POS_USB_NET.Printer.Printer printer = new(text, "IBM860");
-            Usaha usaha = new();
-            usaha = GetProfil();
+            Usaha usaha = GetProfil();
             // The cash drawer is opened before the receipt is printed, so it opens for every
             // receipt, including reprints from LoadCetak.
             printer.OpenDrawer();
@@ -100,8 +99,7 @@ namespace SoftwareApotek.Class
             var assDir = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
             var text = System.IO.File.ReadAllText(assDir + "/printer.txt");
             ESC_POS_USB_NET.Printer.Printer printer = new(text, "IBM860");
-            Usaha usaha = new();
-            usaha = GetProfil();
+            Usaha usaha = GetProfil();
             printer.OpenDrawer();
             printer.InitializePrint();
             printer.Append("---------------------------------");
@@ -179,8 +177,7 @@ namespace SoftwareApotek.Class
         private Usaha GetProfil()
         {
             using var con = new MySqlConnection(VarGlobal.Constring);
-            Usaha usaha = new();
-            usaha = con.QueryFirst<Usaha>("Select * From usaha Limit 1");
+            Usaha usaha = con.QueryFirst<Usaha>("Select * From usaha Limit 1");
             return usaha;
         }
 
@@ -200,18 +197,16 @@ namespace SoftwareApotek.Class
             {
                 constring = VarGlobal.Constring2;
             }
-            tb_jual jual = new();
-            List<tb_jual_detail> dtls = new();
             using var con = new MySqlConnection(constring);
             var sqlJual = @" SELECT tb_jual.no_nota,tb_konsumen.nama nama_konsumen,tb_jual.tgl_nota,tb_jual.total_subtotal,tb_jual.total_diskon,tb_jual.grand_total,tb_jual.pembulatan,tb_jual.bayar,tb_jual.bayar_nontunai,tb_jual.terima_uang,tb_jual.bank,tb_jual.keterangan FROM tb_jual 
  INNER JOIN tb_konsumen ON tb_jual.kode_konsumen = tb_konsumen.kode 
  WHERE tb_jual.no_nota=@no_nota";
 
-            jual = con.QueryFirst<tb_jual>(sqlJual, new { no_nota });
+            tb_jual jual = con.QueryFirst<tb_jual>(sqlJual, new { no_nota });
 
 
             var sqlDetail = @"SELECT tb_jual_detail.no_nota,tb_jual_detail.no_resep,barang.nama_barang,tb_jual_detail.jumlah,tb_jual_detail.harga,tb_jual_detail.satuan,tb_jual_detail.subtotal FROM barang RIGHT JOIN tb_jual_detail ON tb_jual_detail.kode_barang = barang.kode_barang WHERE no_nota=@no_nota";
-            dtls = con.Query<tb_jual_detail>(sqlDetail, new { no_nota }, buffered: true).ToList();
+            List<tb_jual_detail> dtls = con.Query<tb_jual_detail>(sqlDetail, new { no_nota }, buffered: true).ToList();
             Cetak(jual, dtls, 10000);
 
 

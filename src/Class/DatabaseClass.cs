@@ -63,7 +63,7 @@ namespace SoftwareApotek.Class
                 using (var koneksi1 = new MySqlConnector.MySqlConnection(Constring1))
                 {
                     koneksi1.Open();
-                    bool success = koneksi1.Ping();
+                    koneksi1.Ping();
                     koneksi1.Close();
                 }
                 return 1;
@@ -75,7 +75,7 @@ namespace SoftwareApotek.Class
                     using (var koneksi2 = new MySqlConnector.MySqlConnection(Constring2))
                     {
                         koneksi2.Open();
-                        bool success = koneksi2.Ping();
+                        koneksi2.Ping();
                         koneksi2.Close();
                     }
                     return 2;

@@ -66,7 +66,7 @@ namespace SoftwareApotek.Class
 
         public List<tb_beli_angsuran> DataAngsuran(string no_faktur)
         {
-            List<tb_beli_angsuran> list = new List<tb_beli_angsuran>();
+            List<tb_beli_angsuran> list;
             using (var con = new MySqlConnection(VarGlobal.Constring))
             {
                 list = con.Query<tb_beli_angsuran>("select * from tb_beli_angsuran where no_faktur=@no_faktur", new {no_faktur=no_faktur}).ToList();

@@ -27,13 +27,11 @@ namespace SoftwareApotek.Class
         /// </summary>
         public string KodeBaru()
         {
-            string kode = "";
             // Ordered as numbers, so '1000' counts as above '998'.
             var query = "Select kode from tb_konsumen where kode<>'999' order by kode+0 desc limit 1";
             using (var con = new MySqlConnection(VarGlobal.Constring))
             {
-                kode = con.QueryFirstOrDefault<string>(query);
-                return kode;
+                return con.QueryFirstOrDefault<string>(query);
             }
         }
         public void Insert(tb_konsumen tb_Konsumen)
@@ -57,16 +55,13 @@ namespace SoftwareApotek.Class
             }
         }
         /// <summary>
-        /// Returns null when the code is not found, since the "0" default is overwritten by the
-        /// query result.
+        /// Returns null when the code is not found.
         /// </summary>
         public string GetHarga(string kode)
         {
-            string harga = "0";
             using (var con = new MySqlConnection(VarGlobal.Constring))
             {
-                harga = con.ExecuteScalar<string>("select harga from tb_konsumen where kode=@kode", new {kode=kode });
-                return harga;
+                return con.ExecuteScalar<string>("select harga from tb_konsumen where kode=@kode", new {kode=kode });
             }
         }
         public List<tb_konsumen> GetDataKonsumen(string cari)
@@ -76,9 +71,7 @@ namespace SoftwareApotek.Class
             var query = "Select * from tb_konsumen where hapus='N' AND nama like @cari";
             using (var con = new MySqlConnection(VarGlobal.Constring))
             {
-                var list = new List<tb_konsumen>();
-                list = con.Query<tb_konsumen>(query, new { cari = "%" + cari + "%" }).ToList();
-                return list;
+                return con.Query<tb_konsumen>(query, new { cari = "%" + cari + "%" }).ToList();
             }
         }
         /// <summary>
@@ -90,9 +83,7 @@ namespace SoftwareApotek.Class
             var query = "Select * from tb_konsumen where kode=@kode";
             using(var con = new MySqlConnection(VarGlobal.Constring))
             {
-                tb_konsumen tb = new tb_konsumen();
-                tb = con.QueryFirstOrDefault< tb_konsumen>(query, new { kode = kode });
-                return tb;
+                return con.QueryFirstOrDefault< tb_konsumen>(query, new { kode = kode });
             }
         }
         public List<tb_supplier>  GetSupplier()
@@ -100,9 +91,7 @@ namespace SoftwareApotek.Class
             var query = "Select * from tb_supplier where hapus='N'";
             using (var con = new MySqlConnection(VarGlobal.Constring))
             {
-                var list = new List<tb_supplier>();
-                list = con.Query<tb_supplier>(query).ToList();
-                return list;
+                return con.Query<tb_supplier>(query).ToList();
             }
         }
 

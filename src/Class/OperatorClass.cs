@@ -117,7 +117,7 @@ namespace SoftwareApotek.Class
             string Sql = "Select * From tb_operator " + Filter;
             using (MySqlConnection cn = new MySqlConnection(VarGlobal.Constring))
             {
-                var myrecord = (List<tb_operator>)cn.Query<tb_operator>(Sql, new { cari = "%" + cari + "%" }, null, true, null, null);
+                var myrecord = (List<tb_operator>)cn.Query<tb_operator>(Sql, new { cari = "%" + cari + "%" });
                 return myrecord;
             }
         }
@@ -132,16 +132,16 @@ namespace SoftwareApotek.Class
             }
         }
 
-        public tb_operator login(string nama, string password)
+        public tb_operator login(string noKaryawan, string password)
         {
             string sql = "Select count(*) from tb_operator where no_karyawan=@no_karyawan and password=md5(@pass)";
 
             using (MySqlConnection cn = new MySqlConnection(VarGlobal.Constring))
             {
-                int rec = cn.ExecuteScalar<int>(sql, new { no_karyawan = nama, pass = password });
+                int rec = cn.ExecuteScalar<int>(sql, new { no_karyawan = noKaryawan, pass = password });
                 if (rec > 0)
                 {
-                    tb_operator hasil = cn.QueryFirst<tb_operator>("select * from tb_operator where no_karyawan=@no_karyawan and password=md5(@pass)", new { no_karyawan = nama, pass = password });
+                    tb_operator hasil = cn.QueryFirst<tb_operator>("select * from tb_operator where no_karyawan=@no_karyawan and password=md5(@pass)", new { no_karyawan = noKaryawan, pass = password });
                     return hasil;
                 }
                 else
@@ -151,13 +151,13 @@ namespace SoftwareApotek.Class
 
             }
         }
-        public void Hapus(string integerValue)
+        public void Hapus(string noKaryawan)
         {
             using (MySqlConnection cn = new MySqlConnection(VarGlobal.Constring))
             {
                 try
                 {
-                    cn.Execute("update tb_operator SET hapus='Y' WHERE no_karyawan=@no", new { no = integerValue });
+                    cn.Execute("update tb_operator SET hapus='Y' WHERE no_karyawan=@no", new { no = noKaryawan });
                     Pesan = "Data Karyawan Berhasil Di Hapus";
                 }
                 catch (MySqlException s)
@@ -171,7 +171,7 @@ namespace SoftwareApotek.Class
                 {
                     try
                     {
-                        cn2.Execute("update tb_operator SET hapus='Y' WHERE no_karyawan=@no", new { no = integerValue });
+                        cn2.Execute("update tb_operator SET hapus='Y' WHERE no_karyawan=@no", new { no = noKaryawan });
                     }
                     catch (MySqlException s)
                     {
@@ -181,9 +181,9 @@ namespace SoftwareApotek.Class
             }
         }
 
-        public void ResetPassword(string integerValue)
+        public void ResetPassword(string noKaryawan)
         {
-            UpdatePassword(integerValue.ToString(), "12345");
+            UpdatePassword(noKaryawan.ToString(), "12345");
         }
 
 

@@ -130,18 +130,18 @@ namespace SoftwareApotek.Class
                 {
                     // Takes the last five characters as the counter. Example: "325-00041" becomes
                     // "325-00042".
-                    int No_Akun = int.Parse(noNota.Substring(noNota.Length - 5, 5)) + 1;
+                    int noUrut = int.Parse(noNota.Substring(noNota.Length - 5, 5)) + 1;
                     string urutakhir = "";
                     // Past 99999, which five digits cannot hold, the counter wraps to the unpadded
                     // "1", giving "325-1".
-                    if (No_Akun < 100000)
+                    if (noUrut < 100000)
                     {
-                        urutakhir = ("0000" + No_Akun.ToString()).Substring(("0000" + No_Akun.ToString()).Length - 5, 5);
+                        urutakhir = ("0000" + noUrut.ToString()).Substring(("0000" + noUrut.ToString()).Length - 5, 5);
                     }
                     else
                     {
-                        No_Akun = 1;
-                        urutakhir = No_Akun.ToString();
+                        noUrut = 1;
+                        urutakhir = noUrut.ToString();
                     }
                     urut = kunci.ToString() + "-" + urutakhir;
 

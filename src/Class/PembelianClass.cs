@@ -32,8 +32,7 @@ namespace SoftwareApotek.Class
             con.Execute("DELETE FROM tb_kartu_stok_gd WHERE no_nota=@no_nota AND transaksi='Pembelian'", new { no_nota = no_faktur });
 
             Sql = "select * from tb_beli_detail WHERE no_faktur=@no_faktur";
-            var myrecord = new List<tb_beli_detail>();
-            myrecord = con.Query<tb_beli_detail>(Sql, new
+            var myrecord = con.Query<tb_beli_detail>(Sql, new
             {
                 no_faktur = no_faktur
             }).ToList();
@@ -195,8 +194,7 @@ namespace SoftwareApotek.Class
             using (MySqlConnection con = new MySqlConnection(VarGlobal.Constring))
             {
 
-                tb_beli hasil = new tb_beli();
-                hasil = con.QueryFirstOrDefault<tb_beli>(sql, new { nofaktur = noFaktur });
+                tb_beli hasil = con.QueryFirstOrDefault<tb_beli>(sql, new { nofaktur = noFaktur });
                 if (hasil == null)
                 {
                     return null;
@@ -242,7 +240,7 @@ namespace SoftwareApotek.Class
             }
         }
 
-        public void HapusPembelian(string text)
+        public void HapusPembelian(string noFaktur)
         {
             using (TransactionScope tr = new TransactionScope())
             {
@@ -250,8 +248,8 @@ namespace SoftwareApotek.Class
                 {
                     try
                     {
-                        Update(text, con);
-                        con.Execute("DELETE FROM tb_beli_angsuran WHERE no_faktur=@no_faktur", new { no_faktur = text });
+                        Update(noFaktur, con);
+                        con.Execute("DELETE FROM tb_beli_angsuran WHERE no_faktur=@no_faktur", new { no_faktur = noFaktur });
                         tr.Complete();
                         this.Pesan = "Berhasil Di Hapus";
                     }catch(MySqlException s)

@@ -45,8 +45,6 @@ namespace SoftwareApotek.Class
                 // Every stock-card row from this receipt gets the same timestamp, taken once
                 // before the loop.
                 var tgl = DateTime.Now;
-                List<string> array = new List<string>();
-                BarangFifo barangFifo = new BarangFifo();
                 foreach (var item in tb_Jual.detail)
                 {
                     //...insert kartu stok
@@ -74,12 +72,11 @@ namespace SoftwareApotek.Class
         {
             using (MySqlConnection con = new MySqlConnection(VarGlobal.Constring))
             {
-                List<tb_jual> tb_Juals = new List<tb_jual>();
                 var query3 = @"SELECT tj.no_nota,tj.tgl_nota,tk.nama 'nama_konsumen' ,tj.bayar  ,tj.bayar_nontunai,tj.bank FROM tb_jual tj INNER JOIN tb_konsumen tk ON
                         tj.kode_konsumen=tk.kode 
                         WHERE tj.terima_uang='N'
                         and tj.tgl_nota BETWEEN @awal AND @akhir";
-                tb_Juals = con.Query<tb_jual>(query3, new
+                List<tb_jual> tb_Juals = con.Query<tb_jual>(query3, new
                 {
                     awal = awal.ToString("yyyy-MM-dd 00:00"),
                     akhir = akhir.ToString("yyyy-MM-dd HH:mm")
@@ -110,14 +107,12 @@ namespace SoftwareApotek.Class
         {
             using (MySqlConnection con = new MySqlConnection(VarGlobal.Constring))
             {
-                List<tb_jual> tb_Juals = new List<tb_jual>();
                 var q = @"update tb_jual set terima_uang='Y' 
                 where no_nota=@nota";
                 con.Execute(q, new { nota = no_nota });
             }
             using (MySqlConnection con = new MySqlConnection(VarGlobal.Constring2))
             {
-                List<tb_jual> tb_Juals = new List<tb_jual>();
                 var q = @"update tb_jual set terima_uang='Y' 
                 where no_nota=@nota";
                 con.Execute(q, new { nota = no_nota });
@@ -213,8 +208,8 @@ namespace SoftwareApotek.Class
                             new MySqlParameter("@akhir", akhir.ToString("yyyy-MM-dd 23:59:59"))
                         };
                 myCmd.Parameters.AddRange(parameters);
-                MySqlDataAdapter dt = new MySqlDataAdapter(myCmd);
-                dt.Fill(dtTable);
+                MySqlDataAdapter adapter = new MySqlDataAdapter(myCmd);
+                adapter.Fill(dtTable);
                 con.Close();
                 return dtTable;
             }
@@ -235,8 +230,8 @@ namespace SoftwareApotek.Class
                     CommandText = sql1
                 };
                 myCmd.Parameters.AddWithValue("@no_nota", no_nota);
-                MySqlDataAdapter dt = new MySqlDataAdapter(myCmd);
-                dt.Fill(dtTable);
+                MySqlDataAdapter adapter = new MySqlDataAdapter(myCmd);
+                adapter.Fill(dtTable);
                 con.Close();
                 return dtTable;
             }
@@ -261,8 +256,8 @@ namespace SoftwareApotek.Class
                     CommandText = sql1
                 };
                 myCmd.Parameters.AddWithValue("@no_resep", no_nota);
-                MySqlDataAdapter dt = new MySqlDataAdapter(myCmd);
-                dt.Fill(dtTable);
+                MySqlDataAdapter adapter = new MySqlDataAdapter(myCmd);
+                adapter.Fill(dtTable);
                 con.Close();
                 return dtTable;
             }
@@ -282,19 +277,17 @@ namespace SoftwareApotek.Class
             {
                 conString = VarGlobal.Constring2;
             }
-            tb_jual tbjual = new tb_jual();
-            List<tb_jual_detail> tb_Jual_Details = new List<tb_jual_detail>();
             using (MySqlConnection con = new MySqlConnection(conString))
             {
                 var query = @" SELECT tb_jual.no_nota,tb_jual.kode_konsumen,tb_konsumen.nama 'nama_konsumen', tb_jual.tgl_nota,tb_jual.total_subtotal,tb_jual.total_diskon,tb_jual.grand_total,tb_jual.pembulatan,tb_jual.bayar,tb_jual.bayar_nontunai,tb_jual.terima_uang,tb_jual.bank,tb_jual.keterangan FROM tb_jual  INNER JOIN tb_konsumen ON tb_jual.kode_konsumen = tb_konsumen.kode  WHERE tb_jual.no_nota=@no_nota";
                 // QueryFirst throws if the receipt number does not exist or its customer has no
                 // tb_konsumen row.
-                tbjual = con.QueryFirst<tb_jual>(query, new { no_nota = no_nota });
+                tb_jual tbjual = con.QueryFirst<tb_jual>(query, new { no_nota = no_nota });
 
                 // The RIGHT JOIN keeps detail lines whose item code has no barang row. For those
                 // lines nama_barang is null.
                 var query1 = "SELECT tb_jual_detail.no_nota,tb_jual_detail.kode_barang,barang.nama_barang,tb_jual_detail.jumlah,tb_jual_detail.harga,tb_jual_detail.satuan,tb_jual_detail.subtotal FROM barang RIGHT JOIN tb_jual_detail ON tb_jual_detail.kode_barang = barang.kode_barang WHERE no_nota=@no_nota";
-                tb_Jual_Details = con.Query<tb_jual_detail>(query1, new { no_nota = no_nota }).ToList();
+                List<tb_jual_detail> tb_Jual_Details = con.Query<tb_jual_detail>(query1, new { no_nota = no_nota }).ToList();
                 tbjual.detail = tb_Jual_Details;
                 return tbjual;
             }
@@ -316,10 +309,9 @@ namespace SoftwareApotek.Class
                 string sqld = "update tb_jual_detail SET  no_resep=@no_resep,jumlah=@jumlah,harga=@harga,satuan=@satuan,subtotal=@subtotal," +
                         "harga_pokok=@harga_pokok,subtotal_pokok=@subtotal_pokok,laba=@laba where kode_barang=@kode_barang and no_nota=@no_nota";
                 var tgl = DateTime.Now;
-                List<tb_jual_detail> tb_Jual_Details2 = new List<tb_jual_detail>();
                 // The old quantities must be read before the detail update on the next step,
                 // otherwise the new values would be given back instead.
-                tb_Jual_Details2 = GetNotaJual(DATAJUAL.no_nota).detail;
+                List<tb_jual_detail> tb_Jual_Details2 = GetNotaJual(DATAJUAL.no_nota).detail;
 
                 foreach (var item in tb_Jual_Details2)
                 {
@@ -414,9 +406,7 @@ namespace SoftwareApotek.Class
             {
                 using (MySqlConnection con = new MySqlConnection(VarGlobal.Constring))
                 {
-                    string sat = "";
-                    sat = con.ExecuteScalar<string>("select satuan from barang where kode_barang=@kode", new { kode = kode_barang });
-                    return sat;
+                    return con.ExecuteScalar<string>("select satuan from barang where kode_barang=@kode", new { kode = kode_barang });
                 }
             }
             set
@@ -434,9 +424,7 @@ namespace SoftwareApotek.Class
             {
                 using (MySqlConnection con = new MySqlConnection(VarGlobal.Constring))
                 {
-                    decimal hargaresep = 0;
-                    hargaresep = con.ExecuteScalar<decimal>("select harga_resep from barang where kode_barang=@kode", new { kode = kode_barang });
-                    return hargaresep;
+                    return con.ExecuteScalar<decimal>("select harga_resep from barang where kode_barang=@kode", new { kode = kode_barang });
                 }
             }
             set
@@ -455,9 +443,7 @@ namespace SoftwareApotek.Class
             {
                 using (MySqlConnection con = new MySqlConnection(VarGlobal.Constring))
                 {
-                    decimal hargap = 0;
-                    hargap = con.ExecuteScalar<decimal>("select harga_beli_terakhir from barang where kode_barang=@kode", new { kode = kode_barang });
-                    return hargap;
+                    return con.ExecuteScalar<decimal>("select harga_beli_terakhir from barang where kode_barang=@kode", new { kode = kode_barang });
                 }
             }
             set
@@ -468,10 +454,8 @@ namespace SoftwareApotek.Class
         {
             get
             {
-                decimal subp = 0;
                 // Example: cost 2000 and jumlah 3 give a subtotal_pokok of 6000.
-                subp = harga_pokok * (decimal)jumlah;
-                return subp;
+                return harga_pokok * (decimal)jumlah;
             }
             set
             {
@@ -486,9 +470,7 @@ namespace SoftwareApotek.Class
         {
             get
             {
-                decimal labap = 0;
-                labap = subtotal - subtotal_pokok;
-                return labap;
+                return subtotal - subtotal_pokok;
             }
             set
             {

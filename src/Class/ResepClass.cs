@@ -74,8 +74,8 @@ namespace SoftwareApotek.Class
         {
             using (var vcon = new MySqlConnection(VarGlobal.Constring))
             {
-                var vsql = vcon.ExecuteScalar<object>("select no_nota from tb_resep where no_resep=@no_resep", new { no_resep = no_resep });
-                if(vsql == null)
+                var vno_nota = vcon.ExecuteScalar<object>("select no_nota from tb_resep where no_resep=@no_resep", new { no_resep = no_resep });
+                if(vno_nota == null)
                 {
                     return false;
                 }
@@ -254,9 +254,9 @@ namespace SoftwareApotek.Class
         {
             using (var vcon = new MySqlConnection(VarGlobal.Constring))
             {
-                var vsql = vcon.QueryFirstOrDefault<int>("select count(*) from tb_resep where no_resep=@no_resep and no_nota is NULL",
+                var vjumlah = vcon.QueryFirstOrDefault<int>("select count(*) from tb_resep where no_resep=@no_resep and no_nota is NULL",
                     new { no_resep = no_resep });
-                return vsql > 0;
+                return vjumlah > 0;
             }
         }
 
@@ -266,13 +266,12 @@ namespace SoftwareApotek.Class
         /// </summary>
         public bool HapusResep(string no_resep)
         {
-            var vdetails = new System.Collections.Generic.List<tb_resep_detail>();
             using (var transaction = new System.Transactions.TransactionScope())
             {
                 using (var vcon = new MySqlConnection(VarGlobal.Constring))
                 {
 
-                    vdetails = vcon.Query<tb_resep_detail>("select * from tb_resep_detail where no_resep=@no_resep", new { no_resep = no_resep }).ToList();
+                    var vdetails = vcon.Query<tb_resep_detail>("select * from tb_resep_detail where no_resep=@no_resep", new { no_resep = no_resep }).ToList();
                     // Query never returns null, so this branch always runs; with no items only the
                     // header flag is set.
                     if(vdetails != null)
@@ -315,11 +314,7 @@ namespace SoftwareApotek.Class
                "select * from tb_resep where no_resep=@no_resep ";
             using (var vcon = new MySqlConnection(VarGlobal.Constring))
             {
-                var vdata = new tb_resep();
-             
-                    vdata = vcon.QueryFirstOrDefault<tb_resep>(vsql, new { no_resep = kodeResep });
-               
-                return vdata;
+                return vcon.QueryFirstOrDefault<tb_resep>(vsql, new { no_resep = kodeResep });
             }
         }
 
@@ -332,11 +327,7 @@ namespace SoftwareApotek.Class
                "select * from tb_resep where no_resep=@no_resep ";
             using (var vcon = new MySqlConnection(VarGlobal.Constring))
             {
-                var vdata = new tb_resep();
-
-                vdata = vcon.QueryFirstOrDefault<tb_resep>(vsql, new { no_resep = kodeResep });
-
-                return vdata;
+                return vcon.QueryFirstOrDefault<tb_resep>(vsql, new { no_resep = kodeResep });
             }
         }
 

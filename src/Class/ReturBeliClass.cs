@@ -51,22 +51,20 @@ namespace SoftwareApotek.Class
         /// leaves no header behind. The detail list is typed as sales lines, so the no_resep
         /// filter below applies to them as well.
         /// </summary>
-        public void Insert(tb_retur_beli tb_Jual, MySqlConnection con)
+        public void Insert(tb_retur_beli tb_Retur, MySqlConnection con)
         {
             using var scope = new System.Transactions.TransactionScope();
-            List<tb_jurnal> tb_Jurnals = new List<tb_jurnal>();
 
             // nama_konsumer is not part of the insert.
             var query1 = "INSERT INTO tb_retur_beli SET no_nota=@no_nota,tgl_nota=@tgl_nota,kode_supp=@kode_supp,kode_operator=@kode_operator,total_subtotal=@total_subtotal,total_diskon=@total_diskon,grand_total=@grand_total,pembulatan=@pembulatan,bayar=@bayar,status_nota=@status_nota";
-            con.Execute(query1, tb_Jual);
-            if (tb_Jual.detail != null)
+            con.Execute(query1, tb_Retur);
+            if (tb_Retur.detail != null)
             {
                 var query2 = "INSERT INTO tb_retur_beli_detail SET  no_nota=@no_nota, kode_barang=@kode_barang,jumlah=@jumlah,harga=@harga,satuan=@satuan,subtotal=@subtotal";
-                con.Execute(query2, tb_Jual.detail);
+                con.Execute(query2, tb_Retur.detail);
                 DateTime Tanggal = DateTime.Now;
                 List<tb_kartu_stok> list = new List<tb_kartu_stok>();
-                List<string> list2 = new List<string>();
-                foreach (var detail in tb_Jual.detail)
+                foreach (var detail in tb_Retur.detail)
                 {
 
                     if (string.IsNullOrEmpty(detail.no_resep))
@@ -109,16 +107,16 @@ public string NoNota(MySqlConnection con)
             {
                 if (kunci.ToString() == noNota.Substring(0, 3))
                 {
-                    int No_Akun = int.Parse(noNota.Substring(noNota.Length - 5, 5)) + 1;
+                    int noUrut = int.Parse(noNota.Substring(noNota.Length - 5, 5)) + 1;
                     string urutakhir = "";
-                    if (No_Akun < 100000)
+                    if (noUrut < 100000)
                     {
-                        urutakhir = ("0000" + No_Akun.ToString()).Substring(("0000" + No_Akun.ToString()).Length - 5, 5);
+                        urutakhir = ("0000" + noUrut.ToString()).Substring(("0000" + noUrut.ToString()).Length - 5, 5);
                     }
                     else
                     {
-                        No_Akun = 1;
-                        urutakhir = No_Akun.ToString();
+                        noUrut = 1;
+                        urutakhir = noUrut.ToString();
                     }
                     urut = kunci.ToString() + "-" + urutakhir;
 

@@ -36,18 +36,18 @@ namespace SoftwareApotek.Class
         /// "Toko" clears the shop card and stok; any other location clears the gudang card and
         /// stok_gudang.
         /// </summary>
-        public void ClearStok(string ks ,MySqlConnection con, MySqlTransaction tr,string lokasi)
+        public void ClearStok(string kodeBarang ,MySqlConnection con, MySqlTransaction tr,string lokasi)
         {
             if(lokasi=="Toko")
             {
-                con.Execute("delete from tb_kartu_stok where kode_barang=@kode_barang", new { kode_barang = ks }, transaction: tr);
-                con.Execute("update barang set stok=0 where kode_barang=@kode", new { kode = ks }, transaction: tr);
+                con.Execute("delete from tb_kartu_stok where kode_barang=@kode_barang", new { kode_barang = kodeBarang }, transaction: tr);
+                con.Execute("update barang set stok=0 where kode_barang=@kode", new { kode = kodeBarang }, transaction: tr);
 
             }
             else 
             {
-                con.Execute("delete from tb_kartu_stok_gd where kode_barang=@kode_barang", new { kode_barang = ks }, transaction: tr);
-                con.Execute("update barang set stok_gudang=0 where kode_barang=@kode", new { kode = ks }, transaction: tr);
+                con.Execute("delete from tb_kartu_stok_gd where kode_barang=@kode_barang", new { kode_barang = kodeBarang }, transaction: tr);
+                con.Execute("update barang set stok_gudang=0 where kode_barang=@kode", new { kode = kodeBarang }, transaction: tr);
 
             }
            
@@ -70,9 +70,7 @@ namespace SoftwareApotek.Class
             // recalculated here.
             var pokok =
            con.ExecuteScalar<decimal>("select harga_pokok_rata2 from barang where kode_barang=@kode_barang", new { kode_barang = _Kartu_Stoks.kode_barang }, transaction: tran);
-            decimal vhargapokok;
-            vhargapokok = 0;
-            vhargapokok = pokok;
+            decimal vhargapokok = pokok;
 
             // This read-then-write is not atomic; it relies on the caller's transaction to keep
             // other writers from changing stok between the read and the update.
@@ -133,7 +131,7 @@ namespace SoftwareApotek.Class
         public void InsertStokGD(tb_kartu_stok _Kartu_Stoks, MySqlConnection con, MySqlTransaction tran = null)
         {
             string query = "INSERT INTO tb_kartu_stok_gd SET kode_barang=@kode_barang,no_nota=@no_nota,tanggal=@tanggal,transaksi=@transaksi,harga_beli=@harga_beli,masuk=@masuk,keluar=@keluar";
-            var vid = con.Execute(query, _Kartu_Stoks, transaction: tran);
+            con.Execute(query, _Kartu_Stoks, transaction: tran);
             var vstok =
               con.ExecuteScalar<double>("select stok_gudang from barang where kode_barang=@kode_barang", new { kode_barang = _Kartu_Stoks.kode_barang }, transaction: tran);
             var vstok1 = vstok + _Kartu_Stoks.masuk - _Kartu_Stoks.keluar;
@@ -146,7 +144,7 @@ namespace SoftwareApotek.Class
         public void InsertStokGDMutasi(tb_kartu_stok _Kartu_Stoks, MySqlConnection con, MySqlTransaction tran = null)
         {
             string query = "INSERT INTO tb_kartu_stok_gd SET kode_barang=@kode_barang,no_nota=@no_nota,tanggal=@tanggal,transaksi=@transaksi,harga_beli=@harga_beli,masuk=@masuk,keluar=@keluar";
-            var vid = con.Execute(query, _Kartu_Stoks, transaction: tran);
+            con.Execute(query, _Kartu_Stoks, transaction: tran);
             var vstok =
               con.ExecuteScalar<double>("select stok_gudang from barang where kode_barang=@kode_barang", new { kode_barang = _Kartu_Stoks.kode_barang }, transaction: tran);
             var vstok1 = vstok + _Kartu_Stoks.masuk - _Kartu_Stoks.keluar;
@@ -162,8 +160,7 @@ namespace SoftwareApotek.Class
         {
             var sql =
                             "INSERT INTO tb_kartu_stok SET kode_barang=@kode_barang,no_nota=@no_nota,tanggal=@tanggal,transaksi=@transaksi,harga_beli=@harga_beli,masuk=@masuk,keluar=@keluar";
-            var dt = await con.ExecuteAsync(sql, _Kartu_Stoks, transaction: tran);
-            return dt;
+            return await con.ExecuteAsync(sql, _Kartu_Stoks, transaction: tran);
 
 
         }
@@ -192,13 +189,12 @@ namespace SoftwareApotek.Class
                      "SELECT (sum(s.masuk)+sum(s.keluar)) FROM tb_kartu_stok s WHERE s.kode_barang=@kodeBarang AND (s.tanggal BETWEEN @awal and @akhir )";
             }
 
-            double dt = con.ExecuteScalar<double>(sql, new
+            return con.ExecuteScalar<double>(sql, new
             {
                 awal = awal.ToString("yyyy-MM-dd"),
                 akhir = akhir.ToString("yyyy-MM-dd"),
                 kodeBarang = kodeBarang
             });
-            return dt;
         }
         /// <summary>
         /// Non-"Toko" locations read from tb_kartu_stok_ followed by the location name. Rows come
@@ -216,9 +212,7 @@ namespace SoftwareApotek.Class
             {
                 sql = "select * from tb_kartu_stok_" + lokasi + " where kode_barang=@kode and tanggal between @awal AND @akhir order by kode_stok";
             }
-            List<tb_kartu_stok> _Update = new List<tb_kartu_stok>();
-            _Update = con.Query<tb_kartu_stok>(sql, new { kode = kode, awal = awal.ToString("yyyy-MM-dd"), akhir = akhir.ToString("yyyy-MM-dd") }).ToList();
-            return _Update;
+            return con.Query<tb_kartu_stok>(sql, new { kode = kode, awal = awal.ToString("yyyy-MM-dd"), akhir = akhir.ToString("yyyy-MM-dd") }).ToList();
         }
 
 

@@ -29,12 +29,12 @@ namespace SoftwareApotek.Class
 
                     return result;
                 }
-                catch (MySqlException Exception)
+                catch (MySqlException ex)
                 {
 
                     // Message is set before rethrowing, so callers that catch the exception can
                     // still read Pesan for display.
-                    Pesan = " Data Supplier Tidak Tersimpan " + Exception.Message;
+                    Pesan = " Data Supplier Tidak Tersimpan " + ex.Message;
                     throw;
                 }
             }
@@ -48,8 +48,7 @@ namespace SoftwareApotek.Class
             {
                 int result =await con.ExecuteScalarAsync<int>(sql, new { kode = kodeSupplier });
                 // Any count above zero means the code is taken; duplicates are not distinguished.
-                Boolean res = result == 0 ? false : true;
-                return res;
+                return result != 0;
 
             }
         }

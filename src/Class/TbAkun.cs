@@ -21,14 +21,11 @@ namespace SoftwareApotek.Class
             var sql = 
                 @" SELECT CONCAT(a.no_akun,' - ',a.akun_perkiraan) FROM tb_akun a 
   WHERE (a.akun_perkiraan LIKE 'KAS%' OR a.akun_perkiraan LIKE 'BANK%') AND a.saldo!='header' ";
-            List<string> Akuns = new List<string>();
             using (MySqlConnection con = new MySqlConnection(VarGlobal.Constring))
             {
                 // Each item is "no_akun - akun_perkiraan"; callers that need the number must split
                 // on " - ".
-                Akuns = con.Query<string>(sql, null).ToList();
-
-                return Akuns;
+                return con.Query<string>(sql, null).ToList();
             }
         }
     }

@@ -21,7 +21,7 @@ namespace SoftwareApotek.Class
         /// Inserts one row per list item, since Dapper runs the statement once per element of an
         /// enumerable parameter.
         /// </summary>
-        public void Insert(List<Class.tb_jurnal> _Jurnals, MySqlConnection con
+        public void Insert(List<tb_jurnal> _Jurnals, MySqlConnection con
         , MySqlTransaction trans = null)
         {
             var sql = @"insert tb_jurnal set tanggal=@tanggal,no_referensi=@no_referensi,no_akun=@no_akun,

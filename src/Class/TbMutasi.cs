@@ -71,7 +71,7 @@ namespace SoftwareApotek.Class
                 con.Execute(sql,item,tr);
             }
 
-            foreach (var temp in data.detail)
+            foreach (var item in data.detail)
             {
                 tb_kartu_stok barangasal = new tb_kartu_stok
                 {
@@ -79,9 +79,9 @@ namespace SoftwareApotek.Class
                     tanggal = data.tgl_mutasi,
                     harga_beli = 0,
                     masuk = 0,
-                    keluar = temp.qty,
+                    keluar = item.qty,
                     transaksi = "Mutasi",
-                    kode_barang = temp.kode_barang
+                    kode_barang = item.kode_barang
                 };
                 // Any origin other than exactly "Toko" is treated as the warehouse.
                 if (data.asal_stok == "Toko")
@@ -96,17 +96,17 @@ namespace SoftwareApotek.Class
             
             // The destination pass runs after every origin card is written; choosing the same
             // location for both records an out and an in.
-            foreach (var temp in data.detail)
+            foreach (var item in data.detail)
             {
                 tb_kartu_stok barangtujuan = new tb_kartu_stok
                 {
                     no_nota = data.no_mutasi,
                     tanggal = data.tgl_mutasi,
                     harga_beli = 0,
-                    masuk = temp.qty,
+                    masuk = item.qty,
                     keluar = 0,
                     transaksi = "Mutasi",
-                    kode_barang = temp.kode_barang
+                    kode_barang = item.kode_barang
                 };
 
                 if (data.tujuan_stok == "Toko")
@@ -121,7 +121,6 @@ namespace SoftwareApotek.Class
         }
         public List<dataDO> Getdata(string nomutasi)
         {
-            List<tb_mutasi_detail> DOs = new List<tb_mutasi_detail>();
             using (MySqlConnection con = new MySqlConnection(VarGlobal.Constring))
             {
                 var sql = @"SELECT tm.no_mutasi,
@@ -132,8 +131,7 @@ namespace SoftwareApotek.Class
                 ON br.kode_barang=tmd.kode_barang 
                 WHERE tm.no_mutasi=@nomutasi";
                 // Inner joins drop detail rows whose kode_barang is missing from barang.
-                List<dataDO> temp = con.Query<dataDO>(sql, new { nomutasi = nomutasi }).ToList();
-                return temp;
+                return con.Query<dataDO>(sql, new { nomutasi = nomutasi }).ToList();
             }
         }
     }

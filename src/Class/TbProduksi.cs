@@ -30,9 +30,9 @@ namespace SoftwareApotek.Class
         /// </summary>
         public string NoProduksi(MySqlConnection con)
         {
-            var e = 400;
-            int f = int.Parse(DateTime.Now.Year.ToString().Substring(2, 2));
-            e += f;
+            var no_awal = 400;
+            int tahun = int.Parse(DateTime.Now.Year.ToString().Substring(2, 2));
+            no_awal += tahun;
             var jml = con.ExecuteScalar<int>("select count(*) from tb_produksi");
             string nobaru = null;
             if (jml > 0)
@@ -40,33 +40,33 @@ namespace SoftwareApotek.Class
             var hasil = "";
             if (string.IsNullOrEmpty(nobaru))
             {
-                hasil = e.ToString() + "-00001";
+                hasil = no_awal.ToString() + "-00001";
             }
             else
             {
                 // The sequence restarts at 00001 when the year prefix of the highest id differs
                 // from the current one.
-                if (e.ToString() == nobaru.Substring(0, 3))
+                if (no_awal.ToString() == nobaru.Substring(0, 3))
                 {
-                    int f2 = int.Parse(nobaru.Substring(nobaru.Length - 5, 5)) + 1;
+                    int last = int.Parse(nobaru.Substring(nobaru.Length - 5, 5)) + 1;
                     var no = "";
                     // Past 99999 the sequence falls back to an unpadded "1", which sorts below
                     // existing ids under max().
-                    if (f2 < 100000)
+                    if (last < 100000)
                     {
-                        no = ("0000" + f2.ToString()).Substring(("0000" + f2.ToString()).Length - 5, 5);
+                        no = ("0000" + last.ToString()).Substring(("0000" + last.ToString()).Length - 5, 5);
                     }
                     else
                     {
-                        f2 = 1;
-                        no = f2.ToString();
+                        last = 1;
+                        no = last.ToString();
                     }
 
-                    hasil = e.ToString() + "-" + no;
+                    hasil = no_awal.ToString() + "-" + no;
                 }
                 else
                 {
-                    hasil = e.ToString() + "-00001";
+                    hasil = no_awal.ToString() + "-00001";
                 }
             }
 
@@ -74,7 +74,6 @@ namespace SoftwareApotek.Class
         }
         public void Insert(tb_produksi produksi)
         {
-            TbProduksi cls = new TbProduksi();
             var sql = @"insert into tb_produksi set id_produksi=@id_produksi,
                         tanggal=@tanggal,kode_barang=@kode_barang,qty=@qty";
             var sql2 = "insert into tb_produksi_detail set id_produksi=@id_produksi,kode_barang=@kode_barang,qty=@qty";
@@ -82,30 +81,27 @@ namespace SoftwareApotek.Class
             // otherwise all writes are rolled back.
             using (TransactionScope TS = new TransactionScope())
             {
-                string aa;
+                string idProduksi;
                 using (MySqlConnection con = new MySqlConnection(VarGlobal.Constring))
                 {
-                    aa = cls.NoProduksi(con);
+                    idProduksi = NoProduksi(con);
                 }
                 using (MySqlConnection con = new MySqlConnection(VarGlobal.Constring))
                 {
-                    tb_kartu_stok kartu_Stok = new tb_kartu_stok();
-                    StokClass stokClass = new StokClass();
-                    List<tb_kartu_stok> lst_kartuStoklama = new List<tb_kartu_stok>();
                     // The number is taken again on the connection that writes, replacing the value
                     // read just above.
-                    aa = cls.NoProduksi(con);
-                    produksi.id_produksi = aa;
-                    foreach (var temp2 in produksi.detail)
+                    idProduksi = NoProduksi(con);
+                    produksi.id_produksi = idProduksi;
+                    foreach (var detail in produksi.detail)
                     {
-                        temp2.id_produksi = aa;
+                        detail.id_produksi = idProduksi;
                     }
                     // Header row first, then all detail rows in one batched call, each carrying
                     // the new id.
                     con.Execute(sql, produksi);
                     con.Execute(sql2, produksi.detail);
                     //produk asal
-                    kartu_Stok = new tb_kartu_stok();
+                    tb_kartu_stok kartu_Stok = new tb_kartu_stok();
                     kartu_Stok.kode_barang = produksi.kode_barang;
                     kartu_Stok.no_nota = produksi.id_produksi;
                     kartu_Stok.tanggal = produksi.tanggal;
@@ -115,7 +111,7 @@ namespace SoftwareApotek.Class
                     // The source product leaves production stock by its full qty.
                     updatestok_asal(kartu_Stok, con);
                     //produk tujuan
-                    lst_kartuStoklama = new List<tb_kartu_stok>();
+                    List<tb_kartu_stok> lst_kartuStoklama = new List<tb_kartu_stok>();
                     foreach (var res in produksi.detail)
                     {
                         // The list is reused with one card at a time so each card is posted to its
@@ -139,18 +135,15 @@ namespace SoftwareApotek.Class
                 // keeping both in step.
                 using (MySqlConnection con = new MySqlConnection(VarGlobal.Constring2))
                 {
-                    tb_kartu_stok kartu_Stok = new tb_kartu_stok();
-                    StokClass stokClass = new StokClass();
-                    List<tb_kartu_stok> lst_kartuStoklama = new List<tb_kartu_stok>();
-                    produksi.id_produksi = aa;
-                    foreach (var temp2 in produksi.detail)
+                    produksi.id_produksi = idProduksi;
+                    foreach (var detail in produksi.detail)
                     {
-                        temp2.id_produksi = aa;
+                        detail.id_produksi = idProduksi;
                     }
                     con.Execute(sql, produksi);
                     con.Execute(sql2, produksi.detail);
                     //produk asal
-                    kartu_Stok = new tb_kartu_stok();
+                    tb_kartu_stok kartu_Stok = new tb_kartu_stok();
                     kartu_Stok.kode_barang = produksi.kode_barang;
                     kartu_Stok.no_nota = produksi.id_produksi;
                     kartu_Stok.tanggal = produksi.tanggal;
@@ -160,7 +153,7 @@ namespace SoftwareApotek.Class
                     updatestok_asal(kartu_Stok, con);
 
                     //produk tujuan
-                    lst_kartuStoklama = new List<tb_kartu_stok>();
+                    List<tb_kartu_stok> lst_kartuStoklama = new List<tb_kartu_stok>();
                     foreach (var res in produksi.detail)
                     {
                         lst_kartuStoklama.Clear();
@@ -198,12 +191,12 @@ namespace SoftwareApotek.Class
             if(lokasi.IndexOf("Toko") >= 0)
             {
                 var sql = "INSERT INTO tb_kartu_stok SET kode_barang=@kode_barang,no_nota=@no_nota,tanggal=@tanggal,transaksi=@transaksi,harga_beli=@harga_beli,masuk=@masuk,keluar=@keluar";
-                var sql2 = con.Execute(sql, kartu_Stoks);
+                con.Execute(sql, kartu_Stoks);
             }
             else
             {
                 var sql = "INSERT INTO tb_kartu_stok_gd SET kode_barang=@kode_barang,no_nota=@no_nota,tanggal=@tanggal,transaksi=@transaksi,harga_beli=@harga_beli,masuk=@masuk,keluar=@keluar";
-                var sql2 = con.Execute(sql, kartu_Stoks);
+                con.Execute(sql, kartu_Stoks);
             }
             
 

@@ -19,29 +19,24 @@ namespace SoftwareApotek.Class
         public static string Divisi { get; set; }
         public static DateTime  Awal(DateTime  tanggal)
         {
-            DateTime  tanggalAwal = tanggal;
             // First day of the given date's month, with the time cleared.
-            DateTime  temp = new DateTime (tanggalAwal.Year, tanggalAwal.Month, 1);
-            
-            return temp;
+            return new DateTime (tanggal.Year, tanggal.Month, 1);
         }
         public static DateTime  Akhir(DateTime  tanggal)
         {
-           var tanggalAkhir=tanggal;
-            DateTime  temp = new DateTime (tanggalAkhir.Year, tanggalAkhir.Month, 1);
+            DateTime  temp = new DateTime (tanggal.Year, tanggal.Month, 1);
             // Last day of the month, e.g. 15 February 2024 gives 29 February 2024.
-            DateTime  hasil = temp.AddMonths(1).AddDays(-1);
-            return hasil;
+            return temp.AddMonths(1).AddDays(-1);
         }
         public static decimal Pembulatan(decimal number)
         {
             // Rounds to the nearest 50 with halves going up: 1224 becomes 1200, 1225 becomes 1250.
-            decimal modulo = number - (number % 50);
+            decimal hasil = number - (number % 50);
             if ((number % 50) >= 25)
             {
-                modulo = modulo + 50;
+                hasil = hasil + 50;
             }
-            return modulo;
+            return hasil;
         }
     }
 }

@@ -48,18 +48,14 @@ namespace SoftwareApotek.Class
         public decimal harga_pokok { get; set; }
         public decimal subtotal_pokok {
             get {
-                decimal hasil = 0;
-                hasil=harga_pokok * (decimal)jumlah;
-                return hasil;
+                return harga_pokok * (decimal)jumlah;
             }
             set { }
         }
         public decimal laba
         {
             get {
-                decimal hasil = 0;
-                hasil = subtotal - subtotal_pokok;
-                return hasil;
+                return subtotal - subtotal_pokok;
             }
             set { }
         }

@@ -10,7 +10,7 @@ namespace SoftwareApotek.Refit {
     /// </summary>
     public interface IGudang {
         
-        [PostAttribute("/detailjual")]
-        Task<string> PostDetailJual([BodyAttribute] List<tb_jual_detail> details);
+        [Post("/detailjual")]
+        Task<string> PostDetailJual([Body] List<tb_jual_detail> details);
     }
 }
