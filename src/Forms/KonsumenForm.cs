@@ -82,8 +82,7 @@ namespace SoftwareApotek.Forms
         public double diskon { get; set; } 
         private void GetKonsumen()
         {
-            List<tb_konsumen> konsumenlist = new List<tb_konsumen>();
-            konsumenlist = konsumen.GetDataKonsumen(cariKons.Text);
+            List<tb_konsumen> konsumenlist = konsumen.GetDataKonsumen(cariKons.Text);
             dgKonsumen.Rows.Clear();
             foreach (tb_konsumen konsumenitem in konsumenlist)
             {
@@ -126,7 +125,7 @@ namespace SoftwareApotek.Forms
 
         private void KonsumenForm_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 // Swallows the Enter character so the focused control does not act on it as well.
                 e.Handled = true;
@@ -135,17 +134,17 @@ namespace SoftwareApotek.Forms
 
         private void simpanBtn_Click(object sender, EventArgs e)
         {
-            tb_konsumen modal = new tb_konsumen();
-            modal.kode = kodeText.Text;
-            modal.nama = NamaText.Text;
-            modal.telp = telpText.Text;
-            modal.keterangan = keteranganText.Text;
-            modal.alamat = alamatText.Text;
+            tb_konsumen model = new tb_konsumen();
+            model.kode = kodeText.Text;
+            model.nama = NamaText.Text;
+            model.telp = telpText.Text;
+            model.keterangan = keteranganText.Text;
+            model.alamat = alamatText.Text;
             // With a DropDownList style and nothing selected, Text is empty and an empty tier is
             // stored.
-            modal.harga = comboHarga.Text; 
-            modal.diskon = 0;
-            konsumen.Insert(modal);
+            model.harga = comboHarga.Text; 
+            model.diskon = 0;
+            konsumen.Insert(model);
             MessageBox.Show("Data Konsumen Telah Tersimpan", "Konfirmasi", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
           
             GetKonsumen();
@@ -187,8 +186,8 @@ namespace SoftwareApotek.Forms
                 kodeText.Text = dgKonsumen[c_kode.Index, e.RowIndex].Value.ToString();
                 NamaText.Text = dgKonsumen[c_nama.Index, e.RowIndex].Value.ToString();
                 telpText.Text = Convert.ToString(dgKonsumen[c_telp.Index, e.RowIndex].Value);
-                alamatText.Text = Convert.ToString(dgKonsumen[c_alamat.Index, e.RowIndex].Value.ToString());
-                keteranganText.Text = Convert.ToString(dgKonsumen[c_keterangan.Index, e.RowIndex].Value.ToString());
+                alamatText.Text = dgKonsumen[c_alamat.Index, e.RowIndex].Value.ToString();
+                keteranganText.Text = dgKonsumen[c_keterangan.Index, e.RowIndex].Value.ToString();
                 string harga = konsumen.GetHarga(kodeText.Text);
                 switch (harga)
                 {
@@ -205,23 +204,23 @@ namespace SoftwareApotek.Forms
         }
         void GetKode()
         {
-            string maxProductId = konsumen.KodeBaru();
-            if (string.IsNullOrEmpty(maxProductId))
+            string kodeBaru = konsumen.KodeBaru();
+            if (string.IsNullOrEmpty(kodeBaru))
             {
                 // No existing code, so numbering starts at "001".
-                maxProductId = "001";
+                kodeBaru = "001";
             }
             else
             {
                 // KodeBaru must return digits or int.Parse throws. The code is padded to at least
                 // three digits, e.g. "009" -> 10 -> "010", and "999" -> 1000 -> "1000". 999 is
                 // skipped, as KodeBaru leaves that code out.
-                int MaxProduct = int.Parse(maxProductId) + 1;
-                if (MaxProduct == 999) MaxProduct++;
-                maxProductId = MaxProduct.ToString("000");
+                int nomor = int.Parse(kodeBaru) + 1;
+                if (nomor == 999) nomor++;
+                kodeBaru = nomor.ToString("000");
             }
 
-            kodeText.Text = maxProductId;
+            kodeText.Text = kodeBaru;
         }
 
         private void hapusBtn_Click(object sender, EventArgs e)

@@ -27,7 +27,7 @@ namespace SoftwareApotek.Forms
         private void kodebrg_KeyDown(object sender, KeyEventArgs e)
         {
             BarangClass bc = new BarangClass();
-            BarangModel bm = new BarangModel();
+            BarangModel bm;
 
             if (e.KeyCode == Keys.F7)
             {
@@ -95,8 +95,7 @@ namespace SoftwareApotek.Forms
 
         void addItems()
         {
-            DataGridViewRowCollection r = dataGridView1.Rows;
-            r.Add(new string[]
+            dataGridView1.Rows.Add(new string[]
             {
             kodebrg.Text,
             namabrg.Text,
@@ -116,7 +115,7 @@ namespace SoftwareApotek.Forms
 
         private void MutasiForm_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 // Swallows the Enter character so single-line boxes don't beep.
                 e.Handled = true;
@@ -130,13 +129,13 @@ namespace SoftwareApotek.Forms
             List<tb_mutasi_detail> data = new List<tb_mutasi_detail>();
 
             Mutasi m = new Mutasi();
-            using (MySqlConnector.MySqlConnection epf = new MySqlConnector.MySqlConnection(VarGlobal.Constring))
+            using (MySqlConnector.MySqlConnection conn = new MySqlConnector.MySqlConnection(VarGlobal.Constring))
             {
-                epf.Open();
-                var tx1 = epf.BeginTransaction();
+                conn.Open();
+                var tx1 = conn.BeginTransaction();
                 // The number is drawn inside the first transaction, and the same text is reused
                 // for the second database so both hold one no_mutasi.
-                noMutasitxt.Text = m.noMutasi(dateTimePicker1.Value, epf, tx1);
+                noMutasitxt.Text = m.noMutasi(dateTimePicker1.Value, conn, tx1);
                 tb.no_mutasi = noMutasitxt.Text;
                 tb.tgl_mutasi = dateTimePicker1.Value;
                 tb.kode_operator = VarGlobal.NomorOperator;
@@ -158,22 +157,22 @@ namespace SoftwareApotek.Forms
                 try
                 {
                     // Database 1 commits only after Database 2 has saved the same transfer, below.
-                    m.simpan(tb, epf, tx1);
+                    m.simpan(tb, conn, tx1);
                 }
-                catch (Exception d)
+                catch (Exception ex)
                 {
-                    Log.Error(d.Message);
+                    Log.Error(ex.Message);
                     tx1.Rollback();
-                    MessageBox.Show("Mutasi Tidak Tersimpan " + d.Message, "Tidak Tersimpan");
-                    epf.Close();
+                    MessageBox.Show("Mutasi Tidak Tersimpan " + ex.Message, "Tidak Tersimpan");
+                    conn.Close();
                     return;
                 }
 
             // Still inside the Database 1 connection, whose transaction stays open meanwhile.
-            using (MySqlConnector.MySqlConnection epf2 = new MySqlConnector.MySqlConnection(VarGlobal.Constring2))
+            using (MySqlConnector.MySqlConnection conn2 = new MySqlConnector.MySqlConnection(VarGlobal.Constring2))
             {
-                epf2.Open();
-                var tx2 = epf2.BeginTransaction();
+                conn2.Open();
+                var tx2 = conn2.BeginTransaction();
 
                 // Header fields are set again from the same controls, and noMutasitxt still holds
                 // the number from the first save.
@@ -198,26 +197,26 @@ namespace SoftwareApotek.Forms
 
                 try
                 {
-                    m.simpan(tb, epf2, tx2);
+                    m.simpan(tb, conn2, tx2);
                     tx2.Commit();
                     tx1.Commit();
-                    epf2.Close();
-                    epf.Close();
+                    conn2.Close();
+                    conn.Close();
                     // Clears the grid only after both saves have read it. noMutasitxt is left
                     // alone, so GetCetak can still find the note.
                     kosong();
                     MessageBox.Show("Form D.O tersimpan", "konfirmasi", MessageBoxButtons.OK,
                           MessageBoxIcon.Information);
                 }
-                catch (Exception d)
+                catch (Exception ex)
                 {
                     // Neither database keeps the transfer, and the grid stays for another try.
-                    Log.Error(d.Message);
+                    Log.Error(ex.Message);
                     tx2.Rollback();
                     tx1.Rollback();
-                    MessageBox.Show("Form D.O Tidak Tersimpan " + d.Message, "Tidak Tersimpan");
-                    epf2.Close();
-                    epf.Close();
+                    MessageBox.Show("Form D.O Tidak Tersimpan " + ex.Message, "Tidak Tersimpan");
+                    conn2.Close();
+                    conn.Close();
                     return;
                 }
 

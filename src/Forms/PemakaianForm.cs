@@ -63,10 +63,9 @@ namespace SoftwareApotek.Forms
             else if (e.KeyCode == Keys.Enter)
             {
                 supplierClass keberadaanKonsumen = new supplierClass();
-                tb_konsumen data = new tb_konsumen();
                 // Name and discount come from the stored customer record, the stored percent
                 // divided by 100 as in the F7 path. Focus then moves on to item entry.
-                data = keberadaanKonsumen.GetKonsumen(this.kodeKonsumenText.Text);
+                tb_konsumen data = keberadaanKonsumen.GetKonsumen(this.kodeKonsumenText.Text);
                 this.namaKonsumenText.Text = data.nama;
                 this.diskonDbl.DoubleValue = data.diskon / 100d;
                 this.kodeBrgTxt.Focus();
@@ -160,8 +159,6 @@ namespace SoftwareApotek.Forms
             // gives 3,750. Rounding is left to HitungTotal so it is applied to the grand total
             // only.
             decimal subTanpaPembulatan = hargaJualDec.DecimalValue * (decimal)jumlhDbl.DoubleValue; // **HITUNG DULU SUBTOTAL MURNI**
-            decimal subDenganPembulatan = VarGlobal.Pembulatan(subTanpaPembulatan); // **PANGGIL FUNGSI PEMBULATAN**
-            decimal pembulatan = subTanpaPembulatan - subDenganPembulatan; // **LANGSUNG DEFINISIKAN PEMBULATAN**
             // The grid stores the unrounded value. HitungTotal sums this column.
             dgBeli[c_subtotal.Index, n].Value = subTanpaPembulatan;
             dgBeli[c_harga_pokok.Index, n].Value = hargaPokokDec.DecimalValue;
@@ -262,7 +259,7 @@ namespace SoftwareApotek.Forms
         {
             if (MessageBox.Show("Simpan Data Pemakaian Pribadi", "Pemakaian Pribadi", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                tb_pakai penjualan = new tb_pakai  // Inisialisasi sekali di awal
+                tb_pakai pemakaian = new tb_pakai  // Inisialisasi sekali di awal
                 {
                     no_nota = "",
                     kode_konsumen = kodeKonsumenText.Text,
@@ -289,12 +286,11 @@ namespace SoftwareApotek.Forms
                         harga_pokok = Convert.ToDecimal(dgBeli[c_harga_pokok.Index, i].Value)
                     });
                 }
-                penjualan.detail = listkeranjang;
+                pemakaian.detail = listkeranjang;
 
-                // L and penjualan refer to the same object, so the changes below apply to
-                // penjualan as well.
-                tb_pakai L = new tb_pakai();
-                L = penjualan;
+                // L and pemakaian refer to the same object, so the changes below apply to
+                // pemakaian as well.
+                tb_pakai L = pemakaian;
                 PakaiClass jualc = new PakaiClass();
                 using (var scope = new TransactionScope())
                 {

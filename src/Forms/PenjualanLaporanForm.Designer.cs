@@ -143,15 +143,11 @@ namespace SoftwareApotek.Forms
 
                 //Total tambahan
                 cmd.CommandText = "SELECT SUM(tambahan) FROM tb_resep WHERE tgl BETWEEN @awal AND @akhir";
-                decimal tambah;
-                tambah = 0;
-                tambah = !DBNull.Value.Equals(cmd.ExecuteScalar()) ? Convert.ToDecimal(cmd.ExecuteScalar()) : 0;
+                decimal tambah = !DBNull.Value.Equals(cmd.ExecuteScalar()) ? Convert.ToDecimal(cmd.ExecuteScalar()) : 0;
 
                 //Total uang resep
                 cmd.CommandText = "SELECT SUM(uang_resep) FROM tb_resep WHERE tgl BETWEEN @awal AND @akhir";
-                decimal resep;
-                resep = 0;
-                resep = !DBNull.Value.Equals(cmd.ExecuteScalar()) ? Convert.ToDecimal(cmd.ExecuteScalar()) : 0;
+                decimal resep = !DBNull.Value.Equals(cmd.ExecuteScalar()) ? Convert.ToDecimal(cmd.ExecuteScalar()) : 0;
 
                 conn.Close();
                 KasirForm lp = new KasirForm();

@@ -313,8 +313,7 @@ namespace SoftwareApotek.Forms
         private void detailresepBtn_Click(object sender, EventArgs e)
         {
             DataTable dt = new DataTable();
-            string my = "";
-            my = "SELECT        tb_resep.no_nota, tb_resep.tgl , DATE_FORMAT(tb_resep.tgl,'%Y-%m-%d') tgl_biasa,  tb_resep_detail.kode_barang, barang.nama_barang, tb_resep_detail.jumlah, tb_resep_detail.harga_resep, tb_resep_detail.subtotal, barang.satuan\r\n" +
+            string my = "SELECT        tb_resep.no_nota, tb_resep.tgl , DATE_FORMAT(tb_resep.tgl,'%Y-%m-%d') tgl_biasa,  tb_resep_detail.kode_barang, barang.nama_barang, tb_resep_detail.jumlah, tb_resep_detail.harga_resep, tb_resep_detail.subtotal, barang.satuan\r\n" +
                  "FROM            tb_resep, tb_resep_detail, barang\r\n" +
                  "WHERE        tb_resep.no_resep = tb_resep_detail.no_resep AND tb_resep_detail.kode_barang = barang.kode_barang " +
                  " AND  tb_resep.tgl  BETWEEN @awal AND @akhir ";
@@ -365,9 +364,8 @@ namespace SoftwareApotek.Forms
         private void rekapItemBrg_Click(object sender, EventArgs e)
         {
             DataTable dt = new DataTable();
-            string my = "";
 
-            my = "    SELECT tb_jual_detail.kode_barang, barang.nama_barang, barang.satuan, barang.kategori, SUM(tb_jual_detail.jumlah) AS jumlah, SUM(tb_jual_detail.subtotal) AS total\r\n" +
+            string my = "    SELECT tb_jual_detail.kode_barang, barang.nama_barang, barang.satuan, barang.kategori, SUM(tb_jual_detail.jumlah) AS jumlah, SUM(tb_jual_detail.subtotal) AS total\r\n" +
                  "FROM tb_jual, tb_jual_detail, barang\r\n" +
                  "WHERE tb_jual.no_nota = tb_jual_detail.no_nota AND tb_jual_detail.kode_barang = barang.kode_barang  AND  tb_jual.tgl_nota  BETWEEN @awal AND @akhir GROUP BY tb_jual_detail.kode_barang, barang.nama_barang, barang.kategori, barang.satuan ";
 
@@ -418,11 +416,10 @@ namespace SoftwareApotek.Forms
         private void ResepItems_Click(object sender, EventArgs e)
         {
             DataTable dt = new DataTable();
-            string my = "";
 
             // The date filter sits in WHERE, so the rows of every date in the range are summed
             // into one group per item.
-            my = @"   SELECT barang.nama_barang, barang.satuan, barang.kategori, tb_resep_detail.kode_barang, SUM(tb_resep_detail.jumlah) AS jumlah, SUM(tb_resep_detail.subtotal) AS total FROM tb_resep_detail, barang, tb_resep  WHERE tb_resep_detail.kode_barang = barang.kode_barang AND tb_resep_detail.no_resep = tb_resep.no_resep AND (tb_resep.tgl BETWEEN @awal AND @akhir) GROUP BY barang.nama_barang, barang.kategori, barang.satuan, tb_resep_detail.kode_barang";
+            string my = @"   SELECT barang.nama_barang, barang.satuan, barang.kategori, tb_resep_detail.kode_barang, SUM(tb_resep_detail.jumlah) AS jumlah, SUM(tb_resep_detail.subtotal) AS total FROM tb_resep_detail, barang, tb_resep  WHERE tb_resep_detail.kode_barang = barang.kode_barang AND tb_resep_detail.no_resep = tb_resep.no_resep AND (tb_resep.tgl BETWEEN @awal AND @akhir) GROUP BY barang.nama_barang, barang.kategori, barang.satuan, tb_resep_detail.kode_barang";
 
 
 
@@ -475,8 +472,7 @@ namespace SoftwareApotek.Forms
         private void sfButton4_Click(object sender, EventArgs e)
         {
             DataTable dt = new DataTable();
-            string my = "";
-            my = "SELECT        tb_resep.no_nota, tb_resep.tgl , DATE_FORMAT(tb_resep.tgl,'%Y-%m-%d') tgl_biasa,  tb_resep_detail.kode_barang, barang.nama_barang, tb_resep_detail.jumlah, tb_resep_detail.harga_resep, tb_resep_detail.subtotal, barang.satuan\r\n" +
+            string my = "SELECT        tb_resep.no_nota, tb_resep.tgl , DATE_FORMAT(tb_resep.tgl,'%Y-%m-%d') tgl_biasa,  tb_resep_detail.kode_barang, barang.nama_barang, tb_resep_detail.jumlah, tb_resep_detail.harga_resep, tb_resep_detail.subtotal, barang.satuan\r\n" +
                  "FROM            tb_resep, tb_resep_detail, barang\r\n" +
                  "WHERE        tb_resep.no_resep = tb_resep_detail.no_resep AND tb_resep_detail.kode_barang = barang.kode_barang AND barang.kategori='K' " +
                  " AND  tb_resep.tgl  BETWEEN @awal AND @akhir ";

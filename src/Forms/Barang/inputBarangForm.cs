@@ -123,7 +123,6 @@ namespace SoftwareApotek.Forms.Barang
             {
                 return;
             }
-            string kode = "";
             double pot = 0;
 
             // Koneksi ke database pertama
@@ -149,10 +148,10 @@ namespace SoftwareApotek.Forms.Barang
                 // hargaPokokRataDec is display only because the designer disables it.
                 var barangModel = new BarangModel
                 {
-                   kode_barang = kode_barangText.Text.ToString(),
-                   barcode  = barcodeText.Text.ToString(),
-                   nama_barang = namaBarangText.Text.ToString(),
-                   satuan = satuanText.Text.ToString(),
+                   kode_barang = kode_barangText.Text,
+                   barcode  = barcodeText.Text,
+                   nama_barang = namaBarangText.Text,
+                   satuan = satuanText.Text,
                    harga_1 = harga1_dec.DecimalValue,
                    harga_2= harga2_dec.DecimalValue,
                    harga_3 = harga3_dec.DecimalValue,
@@ -161,7 +160,7 @@ namespace SoftwareApotek.Forms.Barang
                    potongan = 0,
                    min_stok = (int)minStokInt.IntegerValue,
                    is_aktif = chkAktif.Checked ? "Y" : "N",
-                   lokasi = lokasi.Text.ToString(),
+                   lokasi = lokasi.Text,
                    stok = 0,
                    stok_gudang = 0,
                    harga_pokok_rata2 = 0
@@ -213,10 +212,10 @@ namespace SoftwareApotek.Forms.Barang
                 }
                 var barangModel2 = new BarangModel
                 {
-                    kode_barang = kode_barangText.Text.ToString(),
-                    barcode = barcodeText.Text.ToString(),
-                    nama_barang = namaBarangText.Text.ToString(),
-                    satuan = satuanText.Text.ToString(),
+                    kode_barang = kode_barangText.Text,
+                    barcode = barcodeText.Text,
+                    nama_barang = namaBarangText.Text,
+                    satuan = satuanText.Text,
                     harga_1 = PembulatanKe100(harga1_dec.DecimalValue - (harga1_dec.DecimalValue * (decimal)pot)),
                     harga_2 = PembulatanKe100(harga2_dec.DecimalValue - (harga2_dec.DecimalValue * (decimal)pot)),
                     harga_3 = PembulatanKe100(harga3_dec.DecimalValue - (harga3_dec.DecimalValue * (decimal)pot)),
@@ -225,7 +224,7 @@ namespace SoftwareApotek.Forms.Barang
                     potongan = 0,
                     min_stok = (int)minStokInt.IntegerValue,
                     is_aktif = chkAktif.Checked ? "Y" : "N",
-                    lokasi = lokasi.Text.ToString(),
+                    lokasi = lokasi.Text,
                     stok = 0,
                     stok_gudang = 0,
                     harga_pokok_rata2 = decimal.Zero
@@ -298,7 +297,7 @@ namespace SoftwareApotek.Forms.Barang
             harga5_dec.DecimalValue = decimal.Zero;
             hargaBeliTerakhirDec.DecimalValue = decimal.Zero;
             hargaPokokRataDec.DecimalValue = decimal.Zero;
-            minStokInt.IntegerValue = (long)0.0;
+            minStokInt.IntegerValue = 0;
             chkAktif.Checked = true;
             kode_barangText.Focus();
         }
@@ -340,7 +339,7 @@ namespace SoftwareApotek.Forms.Barang
                         harga5_dec.DecimalValue = barang.harga_5;
                         barcodeText.Text = barang.barcode;
                         chkAktif.Checked = barang.is_aktif == "Y";
-                       minStokInt.IntegerValue = (long)barang.min_stok;
+                       minStokInt.IntegerValue = barang.min_stok;
                         lokasi.Text = barang.lokasi;
                     }
             }
@@ -395,12 +394,12 @@ namespace SoftwareApotek.Forms.Barang
 
         private void suppliBtn_Click(object sender, EventArgs e)
         {
-            SupplierForm inputadmin = new SupplierForm();
-            inputadmin.model = "cari";
-            inputadmin.ShowDialog();
+            SupplierForm supplierForm = new SupplierForm();
+            supplierForm.model = "cari";
+            supplierForm.ShowDialog();
             // Closing a form shown with ShowDialog hides it without disposing it, so it is
             // disposed here.
-            inputadmin.Dispose();
+            supplierForm.Dispose();
         }
 
         private void sfButton1_Click_1(object sender, EventArgs e)
@@ -420,28 +419,26 @@ namespace SoftwareApotek.Forms.Barang
         void refreshGrid()
         {
             BarangClass varBarangClass = new BarangClass();
-            List<BarangModel> grid = new List<BarangModel>();
             // Lists items matching the current name, called after a save and when the name field
             // is left.
-            grid = varBarangClass.GetBarangLimit(namaBarangText.Text, false, 0);
+            List<BarangModel> grid = varBarangClass.GetBarangLimit(namaBarangText.Text, false, 0);
             dataGridView1.Rows.Clear();
-            foreach (var variab in grid)
+            foreach (var barang in grid)
             {
-                dataGridView1.Rows.Add(variab.kode_barang, variab.nama_barang, variab.harga_1.ToString("N0"));
+                dataGridView1.Rows.Add(barang.kode_barang, barang.nama_barang, barang.harga_1.ToString("N0"));
             }
         }
 
         private void textBoxExt1_TextChanged(object sender, EventArgs e)
         {
             BarangClass varBarangClass = new BarangClass();
-            List<BarangModel> grid = new List<BarangModel>();
             // Searches only the database chosen in the combo box. The third column receives
             // harga_pokok_rata2 under the Harga Beli header.
-            grid = varBarangClass.GetBarangLimit(textBoxExt1.Text, true, datalok);
+            List<BarangModel> grid = varBarangClass.GetBarangLimit(textBoxExt1.Text, true, datalok);
             dataGridView1.Rows.Clear();
-            foreach (var variab in grid)
+            foreach (var barang in grid)
             {
-                dataGridView1.Rows.Add(variab.kode_barang, variab.nama_barang,variab.harga_pokok_rata2.ToString("N0"));
+                dataGridView1.Rows.Add(barang.kode_barang, barang.nama_barang,barang.harga_pokok_rata2.ToString("N0"));
             }
         }
 
@@ -459,25 +456,24 @@ namespace SoftwareApotek.Forms.Barang
             // the selected database.
             string kode = dataGridView1[0, e.RowIndex].Value.ToString();
            
-            BarangModel var = new BarangModel();
             BarangClass varBarangClass = new BarangClass();
-            var = varBarangClass.cariBarangAll(kode, datalok);
-            if (var != null)
+            BarangModel barang = varBarangClass.cariBarangAll(kode, datalok);
+            if (barang != null)
             {
-                kode_barangText.Text = var.kode_barang;
-                namaBarangText.Text = var.nama_barang;
-                satuanText.Text = var.satuan;
-                hargaPokokRataDec.DecimalValue = var.harga_pokok_rata2;
-                harga1_dec.DecimalValue = var.harga_1;
-                harga2_dec.DecimalValue = var.harga_2;
-                harga3_dec.DecimalValue = var.harga_3;
-                harga4_dec.DecimalValue = var.harga_4;
-                harga5_dec.DecimalValue = var.harga_5;
-                barcodeText.Text = var.barcode;
-                minStokInt.IntegerValue = (long)var.min_stok;
-                lokasi.Text = var.lokasi;
+                kode_barangText.Text = barang.kode_barang;
+                namaBarangText.Text = barang.nama_barang;
+                satuanText.Text = barang.satuan;
+                hargaPokokRataDec.DecimalValue = barang.harga_pokok_rata2;
+                harga1_dec.DecimalValue = barang.harga_1;
+                harga2_dec.DecimalValue = barang.harga_2;
+                harga3_dec.DecimalValue = barang.harga_3;
+                harga4_dec.DecimalValue = barang.harga_4;
+                harga5_dec.DecimalValue = barang.harga_5;
+                barcodeText.Text = barang.barcode;
+                minStokInt.IntegerValue = barang.min_stok;
+                lokasi.Text = barang.lokasi;
                 // Only "Y" checks the box; any other value leaves it unchecked.
-                chkAktif.Checked = var.is_aktif == "Y" ? true : false;
+                chkAktif.Checked = barang.is_aktif == "Y";
 
             }
         }

@@ -39,10 +39,9 @@ namespace SoftwareApotek.Forms.Barang
 
         private async void tampilBarang_Load(object sender, EventArgs e)
         {
-            DataTable dt = new DataTable();
             // The first load uses whatever text is already in both search boxes.
             string cari = cariBrgTxt.Text, supp = SupplierTxt.Text;
-            dt = await Task.Run(() => GetData(cari, supp));
+            DataTable dt = await Task.Run(() => GetData(cari, supp));
             if (cari != cariBrgTxt.Text || supp != SupplierTxt.Text)
                 return;
             this.dgBarang.DataSource = dt;
@@ -50,16 +49,14 @@ namespace SoftwareApotek.Forms.Barang
         private async Task<DataTable> GetData(string caribarang, string carisupp)
         {
             BarangClass barang = new BarangClass();
-            DataTable tabel = new DataTable();
-            tabel = await Task.Run(() => barang.GetDataTableAsync(caribarang, carisupp));
+            DataTable tabel = await Task.Run(() => barang.GetDataTableAsync(caribarang, carisupp));
 
             return tabel;
         }
         private async void cari_TextChanged(object sender, EventArgs e)
         {
-            DataTable dt = new DataTable();
             string cari = cariBrgTxt.Text, supp = SupplierTxt.Text;
-            dt = await Task.Run(() => GetData(cari, supp));
+            DataTable dt = await Task.Run(() => GetData(cari, supp));
 
             // Each keystroke starts its own query; only the query for the text still in the boxes
             // sets the grid, so a slower earlier one cannot overwrite it.
@@ -78,7 +75,6 @@ namespace SoftwareApotek.Forms.Barang
 
         private void dgBarang_KeyDown(object sender, KeyEventArgs e)
         {
-            int kolomf = dgBarang.CurrentCell.ColumnIndex;
             if (e.KeyCode == Keys.Return)
             {
 
@@ -122,9 +118,8 @@ namespace SoftwareApotek.Forms.Barang
             // Clearing the name box raises cari_TextChanged, so that handler also runs a query for
             // the new supplier text.
             cariBrgTxt.Text = "";
-            DataTable dt = new DataTable();
             string cari = cariBrgTxt.Text, supp = SupplierTxt.Text;
-            dt = await Task.Run(() => GetData(cari, supp));
+            DataTable dt = await Task.Run(() => GetData(cari, supp));
 
             if (cari != cariBrgTxt.Text || supp != SupplierTxt.Text)
                 return;

@@ -50,8 +50,7 @@ namespace SoftwareApotek.Forms.Pembelian
         {
             if (!string.IsNullOrEmpty(noFakturTxt.Text))
             {
-                tb_beli Beli = new tb_beli();
-                Beli = await pembelianClass.GetPembelianHis(noFakturTxt.Text);
+                tb_beli Beli = await pembelianClass.GetPembelianHis(noFakturTxt.Text);
                 if (Beli != null)
                 {
                     idSuppTxt.Text = Beli.kode_supplier;
@@ -63,7 +62,7 @@ namespace SoftwareApotek.Forms.Pembelian
                     totalSisaDec.DecimalValue = Beli.jumlah_sisa;
                 }
 
-                List<tb_beli_angsuran> _Angsurans = new List<tb_beli_angsuran>();
+                List<tb_beli_angsuran> _Angsurans;
                 HutangClass hutangClass = new HutangClass();
                 _Angsurans = hutangClass.DataAngsuran(noFakturTxt.Text);
                 // Rows of an invoice loaded before are cleared, so loading again does not repeat
@@ -190,8 +189,6 @@ namespace SoftwareApotek.Forms.Pembelian
                 }
 
                
-                Class.TbJurnal tbJurnal = new Class.TbJurnal();
-
                 hutangClass.insert(Bayar, Angsurans, Jurnals);
                 if (hutangClass.sukses)
                 {
@@ -254,8 +251,7 @@ namespace SoftwareApotek.Forms.Pembelian
         private void BayarHutangForm_Load(object sender, EventArgs e)
         {
             TbAkun tbAkun = new TbAkun();
-            List<string> akuns = new List<string>();
-            akuns = tbAkun.AkunBayar();
+            List<string> akuns = tbAkun.AkunBayar();
             foreach (string item in akuns)
             {
                 akun_combo.Items.Add(item);

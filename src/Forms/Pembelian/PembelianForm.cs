@@ -143,16 +143,16 @@ namespace SoftwareApotek.Forms.Pembelian
         {
             if (e.KeyCode == System.Windows.Forms.Keys.F7)
             {
-                var sup = new Barang.tampilbarang();
-                sup.ShowDialog();
-                kodeBrgTxt.Text = sup.kodeBarang;
+                var cariBarang = new Barang.tampilbarang();
+                cariBarang.ShowDialog();
+                kodeBrgTxt.Text = cariBarang.kodeBarang;
                 // The item is looked up again only if the picker returned a code.
                 if (!string.IsNullOrEmpty(kodeBrgTxt.Text))
                 {
                     var bc = new BarangClass();
                     var bm = bc.cariBarang(kodeBrgTxt.Text);
                     namaBrgTxt.Text = bm.nama_barang;
-                    hargaBeliDec.DecimalValue = (decimal)bm.harga_pokok_rata2;
+                    hargaBeliDec.DecimalValue = bm.harga_pokok_rata2;
                     satuanLabel.Text = bm.satuan;
                     hargaBeliDec.Focus();
                 }
@@ -168,7 +168,7 @@ namespace SoftwareApotek.Forms.Pembelian
                     if (bm != null)
                     {
                         namaBrgTxt.Text = bm.nama_barang;
-                        hargaBeliDec.DecimalValue = (decimal)bm.harga_pokok_rata2;
+                        hargaBeliDec.DecimalValue = bm.harga_pokok_rata2;
                         satuanLabel.Text = bm.satuan;
                         namaBrgTxt.Focus();
                     }
@@ -188,8 +188,7 @@ namespace SoftwareApotek.Forms.Pembelian
         private void totalDiskonP_Leave(object sender, EventArgs e)
         {
             double p = diskonPercent.DoubleValue;
-            decimal j = hargaBeliDec.DecimalValue;
-            decimal subtotal = j;
+            decimal subtotal = hargaBeliDec.DecimalValue;
             decimal dk = (decimal)p * subtotal;
             diskonRp.DecimalValue = dk * (decimal)jumlhDbl.DoubleValue;
         }
@@ -230,8 +229,7 @@ namespace SoftwareApotek.Forms.Pembelian
             var ketemu = false;
             for (int i = 0; i < dgBeli.RowCount; i++)
             {
-                string ds = cari;
-                if (ds == dgBeli[c_kodebrg.Index, i].Value.ToString())
+                if (cari == dgBeli[c_kodebrg.Index, i].Value.ToString())
                 {
                     ketemu = true; break;
                 }
@@ -253,8 +251,7 @@ namespace SoftwareApotek.Forms.Pembelian
         private void AddItems()
         {
             dgBeli.Rows.Add();
-            int baris;
-            baris = dgBeli.Rows.Count - 1;
+            int baris = dgBeli.Rows.Count - 1;
             dgBeli[c_kodebrg.Index, baris].Value = kodeBrgTxt.Text;
             dgBeli[c_namabrg.Index, baris].Value = namaBrgTxt.Text;
             dgBeli[c_qty.Index, baris].Value = jumlhDbl.DoubleValue;
@@ -267,11 +264,9 @@ namespace SoftwareApotek.Forms.Pembelian
             // (see totalDiskonP_Leave), so it is taken as is. Without a percent, diskonRp is
             // treated as a per-unit amount and multiplied by qty.
             decimal diskon = diskonPercent.DoubleValue == 0 ? diskonRp.DecimalValue * (decimal)jumlhDbl.DoubleValue : diskonRp.DecimalValue;
-            decimal ppn;
-            ppn = 0;
             // The line tax is charged on the amount after the line discount. For example, price
             // 10000, qty 3, discount 3000 and PPN 0.11 give (30000 - 3000) * 0.11 = 2970.
-            ppn = (hargaBeliDec.DecimalValue * (decimal)jumlhDbl.DoubleValue) - diskon;
+            decimal ppn = (hargaBeliDec.DecimalValue * (decimal)jumlhDbl.DoubleValue) - diskon;
             ppn *= (decimal)ppnDec.DoubleValue;
             // The subtotal is gross, before discount and tax. HitungTotal takes the discount off
             // later.
@@ -291,15 +286,13 @@ namespace SoftwareApotek.Forms.Pembelian
         /// </summary>
         private void HitungBaris(int col, int row)
         {
-            decimal ppn;
-            ppn = 0;
             decimal qty = Convert.ToDecimal(dgBeli[c_qty.Index, row].Value);
             decimal price = Convert.ToDecimal(dgBeli[c_harga.Index, row].Value);
             // c_diskon_p must hold a fraction, not a percent. That is why EditTransaksi divides
             // the stored value by 100 when it loads.
             // A line with an Rp discount and no percent keeps its per-unit amount (see AddItems).
             decimal discount = Convert.ToDecimal(dgBeli[c_diskon_p.Index, row].Value) == 0 && qty != 0 ? Convert.ToDecimal(dgBeli[c_diskon.Index, row].Value) / qty : Convert.ToDecimal(dgBeli[c_diskon_p.Index, row].Value) * price;
-            ppn = price - discount;
+            decimal ppn = price - discount;
             ppn *= (decimal)ppnDec.DoubleValue;
             ppn *= qty;
             dgBeli[c_subtotal.Index, row].Value = Convert.ToDecimal(dgBeli[c_harga.Index, row].Value) * qty;
@@ -314,12 +307,9 @@ namespace SoftwareApotek.Forms.Pembelian
         /// </summary>
         private void HitungTotal()
         {
-            decimal subtotal;
-            subtotal = 0;
-            decimal disc;
-            disc = 0;
-            decimal ppn;
-            ppn = 0;
+            decimal subtotal = 0;
+            decimal disc = 0;
+            decimal ppn = 0;
             for (int i = 0; i < dgBeli.Rows.Count; i++)
             {
                 subtotal = subtotal + Convert.ToDecimal(dgBeli[c_subtotal.Index, i].Value);
@@ -482,10 +472,10 @@ namespace SoftwareApotek.Forms.Pembelian
         {
             if (e.KeyCode == System.Windows.Forms.Keys.F7)
             {
-                using var sup = new DataPembelianForm();
-                sup.ShowInTaskbar = false;
-                sup.ShowDialog();
-                noFakturTxt.Text = sup.noFakturBeli;
+                using var form = new DataPembelianForm();
+                form.ShowInTaskbar = false;
+                form.ShowDialog();
+                noFakturTxt.Text = form.noFakturBeli;
                 EditTransaksi();
             }
             if (e.KeyCode == System.Windows.Forms.Keys.Enter)
@@ -501,14 +491,13 @@ namespace SoftwareApotek.Forms.Pembelian
         private async void EditTransaksi()
         {
             var bc = new PembelianClass();
-            tb_beli getBeli = new tb_beli();
-            getBeli = await Task.Run(() => bc.GetPembelianHis(noFakturTxt.Text));
+            tb_beli getBeli = await Task.Run(() => bc.GetPembelianHis(noFakturTxt.Text));
             // If the invoice is not found, the form is reset to a new purchase instead of being
             // left with the old data.
             if (getBeli != null)
             {
                 namaSupTxt.Text = getBeli.nama_supplier;
-                ppnDec.DoubleValue = (double)getBeli.ppn;
+                ppnDec.DoubleValue = getBeli.ppn;
                 tglFakturDT.Value = getBeli.tgl_faktur;
                 tglJatuhTempoDT.Value = getBeli.jatuh_tempo;
                 namaSupTxt.Text = getBeli.nama_supplier;
@@ -521,8 +510,7 @@ namespace SoftwareApotek.Forms.Pembelian
                 foreach (var det in getBeli.details)
                 {
                     dgBeli.Rows.Add();
-                    int baris;
-                    baris = dgBeli.Rows.Count - 1;
+                    int baris = dgBeli.Rows.Count - 1;
                     dgBeli[c_kodebrg.Index, baris].Value = det.kode_barang;
                     dgBeli[c_namabrg.Index, baris].Value = det.nama_barang;
                     dgBeli[c_qty.Index, baris].Value = det.jumlah;
@@ -622,7 +610,7 @@ namespace SoftwareApotek.Forms.Pembelian
                 if (bm != null)
                 {
                     namaBrgTxt.Text = bm.nama_barang;
-                    hargaBeliDec.DecimalValue = (decimal)bm.harga_pokok_rata2;
+                    hargaBeliDec.DecimalValue = bm.harga_pokok_rata2;
                     satuanLabel.Text = bm.satuan;
                     namaBrgTxt.Focus();
                 }
@@ -637,7 +625,7 @@ namespace SoftwareApotek.Forms.Pembelian
         {
             if (e.KeyCode == System.Windows.Forms.Keys.Delete)
             {
-                if (dgBeli.CurrentCell.ColumnIndex == 0)
+                if (dgBeli.CurrentCell.ColumnIndex == c_kodebrg.Index)
                 {
                     UbahItems();
                 }

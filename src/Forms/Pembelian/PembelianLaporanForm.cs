@@ -59,29 +59,29 @@ namespace SoftwareApotek.Forms.Pembelian
 
 
 
-            var a = kdSupplierTxt.Text;
+            var kodeSupplier = kdSupplierTxt.Text;
             DataTable dt = new DataTable();
             using (MySqlConnection cn = new MySqlConnection(VarGlobal.Constring))
             {
-                string ve = "";
-                if (!string.IsNullOrEmpty(a))
+                string filterSupplier = "";
+                if (!string.IsNullOrEmpty(kodeSupplier))
                 {
-                    ve = "AND tb_beli.kode_supplier=@kode_supplier";
+                    filterSupplier = "AND tb_beli.kode_supplier=@kode_supplier";
                 }
 
 
-                string d = "SELECT        tb_beli.no_faktur, tb_supplier.nama, tb_beli.tgl_faktur, tb_beli.jatuh_tempo, tb_beli.grand_total, tb_beli.jumlah_dibayar, tb_beli.jumlah_sisa, tb_beli.status_lunas\r\n" +
+                string sql = "SELECT        tb_beli.no_faktur, tb_supplier.nama, tb_beli.tgl_faktur, tb_beli.jatuh_tempo, tb_beli.grand_total, tb_beli.jumlah_dibayar, tb_beli.jumlah_sisa, tb_beli.status_lunas\r\n" +
                     "FROM        tb_beli, tb_supplier\r\n" +
-                    "WHERE  tb_beli.kode_supplier = tb_supplier.kode_supplier AND (tb_beli.tgl_faktur BETWEEN @awal AND @akhir) " + ve + "";
+                    "WHERE  tb_beli.kode_supplier = tb_supplier.kode_supplier AND (tb_beli.tgl_faktur BETWEEN @awal AND @akhir) " + filterSupplier;
                 MySqlCommand cmd = new MySqlCommand
                 {
                     Connection = cn,
-                    CommandText = d,
+                    CommandText = sql,
                     
                 };
                 // The parameter is always bound. When the supplier box is empty, the clause is
                 // absent and the parameter is unreferenced.
-                cmd.Parameters.AddWithValue("@kode_supplier", a);
+                cmd.Parameters.AddWithValue("@kode_supplier", kodeSupplier);
                 cmd.Parameters.AddWithValue("@awal", awalDt.Value.Date);
                 cmd.Parameters.AddWithValue("@akhir", akhirDt.Value.Date);
                 MySqlDataAdapter adapter = new MySqlDataAdapter(cmd);
@@ -120,12 +120,12 @@ namespace SoftwareApotek.Forms.Pembelian
         {
             // Any key in the box opens the supplier search, and the box then holds whatever code
             // the dialog returns.
-            SupplierForm from = new SupplierForm();
-            from.model = "cari";
-            from.ShowDialog();
+            SupplierForm form = new SupplierForm();
+            form.model = "cari";
+            form.ShowDialog();
 
-            kdSupplierTxt.Text = from.kode_supplier;
-            namaSupplTxt.Text = from.nama_supplier;
+            kdSupplierTxt.Text = form.kode_supplier;
+            namaSupplTxt.Text = form.nama_supplier;
 
             tampilLaporanBtn.Focus();
         }
@@ -151,26 +151,26 @@ namespace SoftwareApotek.Forms.Pembelian
             reportViewer1.ProcessingMode = ProcessingMode.Local;
             this.reportViewer1.LocalReport.ReportPath = Application.StartupPath + "\\Report\\PembelianRekap.rdlc";
 
-            var a = kdSupplierTxt.Text;
+            var kodeSupplier = kdSupplierTxt.Text;
 
             DataTable dt = new DataTable();
             using (MySqlConnection cn = new MySqlConnection(VarGlobal.Constring))
             {
-                string ve = "";
-                if (!string.IsNullOrEmpty(a))
+                string filterSupplier = "";
+                if (!string.IsNullOrEmpty(kodeSupplier))
                 {
-                    ve = "AND tb_beli.kode_supplier=@kode_supplier";
+                    filterSupplier = "AND tb_beli.kode_supplier=@kode_supplier";
                 }
 
                 // The supplier filter has to be joined before GROUP BY. Grouping by name merges
                 // suppliers that share a name.
-                sql = sql + ve + "\r\nGROUP BY tb_supplier.nama";
+                sql = sql + filterSupplier + "\r\nGROUP BY tb_supplier.nama";
                 MySqlCommand cmd = new MySqlCommand
                 {
                     Connection = cn,
                     CommandText = sql,
                 };
-                cmd.Parameters.AddWithValue("@kode_supplier", a);
+                cmd.Parameters.AddWithValue("@kode_supplier", kodeSupplier);
                 cmd.Parameters.AddWithValue("@awal", awalDt.Value.Date);
                 cmd.Parameters.AddWithValue("@akhir", akhirDt.Value.Date);
                 MySqlDataAdapter adapter = new MySqlDataAdapter(cmd);
@@ -199,27 +199,27 @@ namespace SoftwareApotek.Forms.Pembelian
 
 
 
-            var a = kdSupplierTxt.Text;
+            var kodeSupplier = kdSupplierTxt.Text;
             DataTable dt = new DataTable();
             using (MySqlConnection cn = new MySqlConnection(VarGlobal.Constring))
             {
-                string ve = "";
-                if (!string.IsNullOrEmpty(a))
+                string filterSupplier = "";
+                if (!string.IsNullOrEmpty(kodeSupplier))
                 {
-                    ve = "AND tb_beli.kode_supplier=@kode_supplier";
+                    filterSupplier = "AND tb_beli.kode_supplier=@kode_supplier";
                 }
 
 
-                string d = "SELECT        tb_beli.no_faktur, tb_supplier.nama, tb_beli.tgl_faktur, tb_beli.jatuh_tempo, tb_beli.grand_total, tb_beli.jumlah_dibayar, tb_beli.jumlah_sisa, tb_beli.status_lunas\r\n" +
+                string sql = "SELECT        tb_beli.no_faktur, tb_supplier.nama, tb_beli.tgl_faktur, tb_beli.jatuh_tempo, tb_beli.grand_total, tb_beli.jumlah_dibayar, tb_beli.jumlah_sisa, tb_beli.status_lunas\r\n" +
                     "FROM        tb_beli, tb_supplier\r\n" +
-                    " WHERE  tb_beli.kode_supplier = tb_supplier.kode_supplier and jumlah_sisa > 0 AND (tb_beli.tgl_faktur BETWEEN @awal AND @akhir) " + ve + "";
+                    " WHERE  tb_beli.kode_supplier = tb_supplier.kode_supplier and jumlah_sisa > 0 AND (tb_beli.tgl_faktur BETWEEN @awal AND @akhir) " + filterSupplier;
                 MySqlCommand cmd = new MySqlCommand
                 {
                     Connection = cn,
-                    CommandText = d,
+                    CommandText = sql,
 
                 };
-                cmd.Parameters.AddWithValue("@kode_supplier", a);
+                cmd.Parameters.AddWithValue("@kode_supplier", kodeSupplier);
                 cmd.Parameters.AddWithValue("@awal", awalDt.Value.Date);
                 cmd.Parameters.AddWithValue("@akhir", akhirDt.Value.Date);
                 MySqlDataAdapter adapter = new MySqlDataAdapter(cmd);
@@ -250,7 +250,7 @@ namespace SoftwareApotek.Forms.Pembelian
                 // hpp is the landed cost per unit. For example, subtotal 100000, diskon_rp 5000,
                 // ppn_rp 10450 and jumlah 10 give (100000 - 5000 + 10450) / 10 = 10545. In MySQL a
                 // row with jumlah 0 yields NULL here rather than an error.
-                string d = "SELECT        barang.nama_barang, tb_beli_detail.harga, tb_beli_detail.diskon_rp, tb_beli_detail.ppn_rp, tb_supplier.nama, tb_beli.tgl_faktur, tb_beli_detail.jumlah, tb_beli_detail.subtotal, \r\n" +
+                string sql = "SELECT        barang.nama_barang, tb_beli_detail.harga, tb_beli_detail.diskon_rp, tb_beli_detail.ppn_rp, tb_supplier.nama, tb_beli.tgl_faktur, tb_beli_detail.jumlah, tb_beli_detail.subtotal, \r\n" +
                     "                         (tb_beli_detail.subtotal - tb_beli_detail.diskon_rp + tb_beli_detail.ppn_rp) / tb_beli_detail.jumlah AS hpp\r\n" +
                     "FROM            barang, tb_beli_detail, tb_beli, tb_supplier\r\n" +
                     "WHERE        barang.kode_barang = tb_beli_detail.kode_barang AND tb_beli_detail.no_faktur = tb_beli.no_faktur AND tb_beli.kode_supplier = tb_supplier.kode_supplier AND tb_beli_detail.kode_barang=@kode_barang AND (tb_beli.tgl_faktur BETWEEN @awal AND @akhir)";
@@ -269,7 +269,7 @@ namespace SoftwareApotek.Forms.Pembelian
                     MySqlCommand cmd = new MySqlCommand
                     {
                         Connection = cn,
-                        CommandText = d,
+                        CommandText = sql,
                     };
                     cmd.Parameters.AddWithValue("@kode_barang", kodeBrgTxt.Text);
                     cmd.Parameters.AddWithValue("@awal", awalDt.Value.Date);

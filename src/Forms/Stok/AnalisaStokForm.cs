@@ -375,9 +375,7 @@ public class AnalisaStokForm : SfForm
 
         if (e.KeyCode == Keys.Delete && dgBarang.CurrentCell != null)
         {
-            DialogResult dr;
-
-            dr = MessageBox.Show("Delete Data Barang", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+            DialogResult dr = MessageBox.Show("Delete Data Barang", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
             if (dr == DialogResult.Yes)
             {
@@ -396,9 +394,9 @@ public class AnalisaStokForm : SfForm
                         // product, is shown to the user. Any other exception is not caught here.
                         con.Execute("delete from barang where kode_barang=@kode", new { kode = kode });
                     }
-                    catch (MySqlException Exception)
+                    catch (MySqlException ex)
                     {
-                        MessageBox.Show("Barang Tidak Dapat DiHapus" + Exception.Message);
+                        MessageBox.Show("Barang Tidak Dapat DiHapus" + ex.Message);
                     }
                 }
 
@@ -424,7 +422,6 @@ public class AnalisaStokForm : SfForm
         if (dgBarang.RowCount > 0 && chkRubahHarga.Checked == true)
         {
             int row = dgBarang.CurrentCell.RowIndex;
-            int col = dgBarang.CurrentCell.ColumnIndex;
             // Harga 1 to 5 are all read from the current row and written together, so editing one
             // price also resaves the other four.
             decimal h1 = Convert.ToDecimal(dgBarang[ch1.Index, row].Value);
@@ -440,13 +437,13 @@ public class AnalisaStokForm : SfForm
                 try
                 {
                     con.Execute("update barang set harga_1=@h1,harga_2=@h2, harga_3=@h3,harga_4=@h4,harga_5=@h5 where kode_barang=@kode",
-                        new { @h1 = h1, @h2 = h2, @h3 = h3, @h4 = h4, @h5 = h5, kode = kode });
+                        new { h1 = h1, h2 = h2, h3 = h3, h4 = h4, h5 = h5, kode = kode });
                     MessageBox.Show("Harga Telah Updated!");
                     
                 }
-                catch (MySqlException Exception)
+                catch (MySqlException ex)
                 {
-                    MessageBox.Show("update barang  gagal " + Exception.Message);
+                    MessageBox.Show("update barang  gagal " + ex.Message);
                 }
             }
         }

@@ -62,8 +62,7 @@ namespace SoftwareApotek.Forms.Supplier
             // thread.
             List<tb_supplier> gSuppliers = await Task.Run(() => {
 
-                List<tb_supplier> k = supplier.GetSuppliers(cari);
-                return k.ToList();
+                return supplier.GetSuppliers(cari).ToList();
             });
             // A search that ends after a later one has started is dropped.
             if (ke != cariKe) return;
@@ -156,17 +155,12 @@ namespace SoftwareApotek.Forms.Supplier
         }
         private async Task<bool> cekKode(string kode)
         {
-            bool result = false;
-
-            result = await supplier.KodeSudahAda(kode);
-           return result;
+            return await supplier.KodeSudahAda(kode);
         }
 
         private async Task<int> Simpan(tb_supplier dataS)
         {
-            int result = 0;
-            result = await supplier.Insert(dataS);
-            return result;
+            return await supplier.Insert(dataS);
 
         }
 
@@ -215,7 +209,7 @@ namespace SoftwareApotek.Forms.Supplier
                 bankTxt.Text = item.bank;
                 norekTxt.Text = item.no_account;
                 ketTxt.Text = item.keterangan;
-                pajak.Checked = item.pajak == "Y" ? true : false;
+                pajak.Checked = item.pajak == "Y";
             }
         }
 
