@@ -9,7 +9,7 @@ using SoftwareApotek.Forms;
 using SoftwareApotek.Migration2025.Models;
 using Xunit;
 
-/// <summary>The rules the jobs rest on: yearly numbering, refused duplicates, Database 1 or 2.</summary>
+/// <summary>The shared rules: yearly numbering, refused duplicates, Database 1 or 2.</summary>
 public class AturanTests
 {
     public AturanTests() => Db.Use();

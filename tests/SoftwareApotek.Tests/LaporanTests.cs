@@ -11,7 +11,7 @@ using SoftwareApotek.Forms;
 using SoftwareApotek.Forms.Pembelian;
 using Xunit;
 
-/// <summary>Jobs 9, 13, 14 and 15. Jobs 9 and 14 run their reports on inline SQL in the screens and call no data class.</summary>
+/// <summary>The report screens; some run their reports on inline SQL in the screens and call no data class.</summary>
 public class LaporanTests
 {
     public LaporanTests() => Db.Use();

@@ -10,7 +10,7 @@ using SoftwareApotek.Migration2025.Models;
 using Syncfusion.Windows.Forms.Tools;
 using Xunit;
 
-/// <summary>Jobs 1-5: log-in and the master data screens, through the calls their handlers make.</summary>
+/// <summary>Log-in and the master data screens, through the calls their handlers make.</summary>
 public class MasterTests
 {
     public MasterTests() => Db.Use();

@@ -10,7 +10,7 @@ using SoftwareApotek.Forms.Pembelian;
 using Syncfusion.Windows.Forms.Tools;
 using Xunit;
 
-/// <summary>Jobs 6-8: purchases, paying the supplier, the purchase-return history.</summary>
+/// <summary>Purchases, paying the supplier, the purchase-return history.</summary>
 public class PembelianTests
 {
     public PembelianTests() => Db.Use();

@@ -15,7 +15,7 @@ using SoftwareApotek.Forms.Stok;
 using Syncfusion.Windows.Forms.Tools;
 using Xunit;
 
-/// <summary>Jobs 10-12 and the item export/import: stock moves, personal use, stock analysis.</summary>
+/// <summary>Stock moves, personal use, stock analysis and the item export/import.</summary>
 public class PersediaanTests
 {
     public PersediaanTests() => Db.Use();
